@@ -1,0 +1,9 @@
+using System.Data;
+
+namespace Common
+{
+   public interface IBusinessObject
+   {
+      void InitializeFromDataRow(DataRow row);
+   }
+}

@@ -1,0 +1,9 @@
+using System.Data;
+
+namespace Common
+{
+    public interface IInstanceBuilder
+   {
+      IBusinessObject CreateInstance(DataRow dataRow);
+   }
+}
