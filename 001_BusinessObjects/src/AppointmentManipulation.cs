@@ -1,5 +1,6 @@
 using System.Data;
 using Common;
+using Constraint = Common.Constraint;
 
 namespace BusinessObjects
 {
@@ -7,7 +8,7 @@ namespace BusinessObjects
     /// Rows are created through the nested builder named in Builder, which has to match the nested
     /// class and assembly name.
     /// </summary>
-    [DBDescriptor(TableName = "AppointmentManipulations", Builder = @"AppointmentManipulation.AppointmentManipulationBuilder, BusinessObjects")]
+    [DBDescriptor(TableName = "AppointmentManipulations", Builder = @"BusinessObjects.AppointmentManipulation+AppointmentManipulationBuilder, BusinessObjects")]
     public class AppointmentManipulation : BusinessObject, IPersistentChild
     {
         #region Private section

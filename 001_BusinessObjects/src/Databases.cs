@@ -5,6 +5,7 @@ using System.Data;
 using System.Data.OleDb;
 
 using Common;
+using Constraint = Common.Constraint;
 using SystemService;
 
 namespace BusinessObjects

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data;
 using Common;
+using Constraint = Common.Constraint;
 using SystemService;
 
 namespace BusinessObjects

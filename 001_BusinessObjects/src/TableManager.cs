@@ -12,8 +12,8 @@ using Common;
 namespace BusinessObjects
 {
 	/// <summary>
-	/// Creates missing tables and adds missing columns for every type in this assembly marked with
-	/// DBDescriptor. Columns are never dropped or altered.
+	/// Creates missing tables and adds missing columns for every type in this assembly and in the
+	/// given ones marked with DBDescriptor. Columns are never dropped or altered.
 	/// </summary>
 	public class TableManager
 	{
@@ -114,10 +114,10 @@ namespace BusinessObjects
             return "text";
         }
 
-        public void EnsureDBSchema()
+        public void EnsureDBSchema(params Assembly[] otherAssemblies)
         {
             Assembly assembly = Assembly.GetExecutingAssembly();
-            Type[] types = assembly.GetTypes();
+            Type[] types = assembly.GetTypes().Concat(otherAssemblies.SelectMany(a => a.GetTypes())).ToArray();
             // Only DBDescriptor attributes placed on the class itself select a table; inherited
             // ones are not considered.
             var ts = from t in types

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using Common;
+using Constraint = Common.Constraint;
 using System.Linq;
 
 namespace BusinessObjects

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using Common;
+using Constraint = Common.Constraint;
 using SystemService;
 
 namespace BusinessObjects

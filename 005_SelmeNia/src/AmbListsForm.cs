@@ -5,6 +5,7 @@ using System.Linq;
 using System.Windows.Forms;
 using BusinessObjects;
 using Common;
+using Constraint = Common.Constraint;
 using SystemService;
 using Microsoft.Reporting.WinForms;
 using System.Data;

@@ -5,6 +5,7 @@ using System.Text;
 using System.Windows.Forms;
 using BusinessObjects;
 using Common;
+using Constraint = Common.Constraint;
 using SystemService;
 using System.Data;
 using System.Globalization;

@@ -233,7 +233,7 @@ namespace SelmeNia
                 memVisitor = mementoList[analysis];
                 // The same visitor that captured the positions is switched to restore mode and
                 // writes them back.
-                memVisitor.Mode = MementoMode.Restore;
+                memVisitor.Mode = MementoMode.RestoreState;
                 analysis.Accept(memVisitor);
             }
             DrawAnalyses();
@@ -445,7 +445,7 @@ namespace SelmeNia
             }
             else
             {
-                direction = RotationDirection.Counterclockwise;
+                direction = RotationDirection.CounterClockwise;
             }
             // FreeRotate takes a positive magnitude plus a direction, so the sign has been moved
             // into the direction.

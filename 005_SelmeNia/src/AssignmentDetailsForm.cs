@@ -10,6 +10,7 @@ using System.Linq;
 using System.Text;
 using BusinessObjects;
 using Common;
+using Constraint = Common.Constraint;
 using Common.UIComponents;
 using OrthoAnalysisBusinessObjects;
 using SystemService;

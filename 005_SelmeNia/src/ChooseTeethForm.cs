@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using BusinessObjects;
 using SystemService;
 using Common;
+using Constraint = Common.Constraint;
 using System.Globalization;
 using System.Linq;
 

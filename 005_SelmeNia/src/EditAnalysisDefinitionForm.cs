@@ -1034,7 +1034,7 @@ namespace SelmeNia
 			{
 				// A point used by a plane is never removed. Any other reason still allows removal
 				// once the user confirms with OK.
-				if(reason == OrthoAnalysisBusinessObjects.CannotDeleteDefinitionReason.PointDefinitionUsedInPlane)
+				if(reason == OrthoAnalysisBusinessObjects.CannotDeleteDefinitionReason.PresentInPlanes)
 					MessageBox.Show("Не можете да изтриете тази точка тъй като тя участва в равнини", "MediDent", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				else
 				{

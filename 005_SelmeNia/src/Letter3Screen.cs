@@ -1,6 +1,7 @@
 using Microsoft.Reporting.WinForms;
 using System.IO;
 using Common;
+using Constraint = Common.Constraint;
 using System.Data;
 using System;
 using System.Linq;

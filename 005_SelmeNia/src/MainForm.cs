@@ -64,7 +64,7 @@ namespace SelmeNia
         // not retried on the next start unless the marker is created again.
         File.Delete("RepairDB.rep");
         var repairDb = new TableManager(ApplicationConfiguration.SystemSettings["connectionString"]);
-        repairDb.EnsureDBSchema();
+        repairDb.EnsureDBSchema(typeof(OrthoAnalysisBusinessObjects.Analysis).Assembly);
       }
     }
 

@@ -10,6 +10,7 @@ using System.Text;
 using System.Windows.Forms;
 using BusinessObjects;
 using Common;
+using Constraint = Common.Constraint;
 using SystemService;
 using CommonExtensions = Common.Extensions;
 using System.Globalization;

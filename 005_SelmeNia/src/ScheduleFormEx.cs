@@ -5,6 +5,7 @@ using Calendar;
 using System.Data;
 using BusinessObjects;
 using Common;
+using Constraint = Common.Constraint;
 using System.Drawing;
 using SystemService;
 using System.Linq;

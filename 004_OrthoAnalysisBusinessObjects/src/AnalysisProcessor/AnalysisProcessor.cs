@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using BusinessObjects;
 using OrthoAnalysisBusinessObjects;
 using OrthoAnalysisBusinessObjects.ActionCommands;
 using HelperPlane = OrthoAnalysisBusinessObjects.HelperPlane.HelperPlane;
@@ -111,7 +112,7 @@ namespace AnalysisProcessor
             get { return mode; }
             set
             {
-                if (value == AnalysisProcessorMode.Points)
+                if (value == AnalysisProcessorMode.Analysis)
                     currentSupplier = analysisPointSupplier;
                 else
                 {

@@ -507,7 +507,7 @@ namespace OrthoAnalysisBusinessObjects
 
 				bool value = points.Count == 0;
 
-				reason = value ? CannotDeleteDefinitionReason.None : CannotDeleteDefinitionReason.PresentInAnalyses;
+				reason = value ? CannotDeleteDefinitionReason.None : CannotDeleteDefinitionReason.PresentInPoints;
 				return value;
 			}
 			else
