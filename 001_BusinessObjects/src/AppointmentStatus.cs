@@ -9,6 +9,7 @@ namespace BusinessObjects
         Confirmed = 1,
         Completed = 2,
         Missed = 3,
-        Cancelled = 4
+        Cancelled = 4,
+        Banned = 5
     }
 }

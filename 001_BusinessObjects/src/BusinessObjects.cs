@@ -119,6 +119,10 @@ namespace BusinessObjects {
 				return string.Format("{0} {1}", Title, lastName);
 			case BusinessObjects.NameDisplayMode.TitleMiddleName:
 				return string.Format("{0} {1}", Title, middleName);
+			case BusinessObjects.NameDisplayMode.FirstName:
+				return string.Format("{0} {1}", Title, firstName);
+			case BusinessObjects.NameDisplayMode.FirstNameSecondNameLastName:
+				return ToTitleNamesString();
 			default:
                 return string.Format("{0} {1} {2}", Title, firstName, lastName);
 			}

@@ -8,6 +8,8 @@ namespace BusinessObjects
         Normal,
         TitleLastName,
         TitleMiddleName,
-        TitleFirstNameMiddleName
+        TitleFirstNameMiddleName,
+        FirstName,
+        FirstNameSecondNameLastName
     }
 }

@@ -19,6 +19,8 @@ namespace BusinessObjects {
 				return "Пропуснато";
 			case AppointmentStatus.New:
 				return "Ново";
+			case AppointmentStatus.Banned:
+				return "Забранено";
 			default:
 				throw new System.ArgumentException("status");
 			}
@@ -34,6 +36,10 @@ namespace BusinessObjects {
 				return "титла Презиме";
 			case NameDisplayMode.TitleFirstNameMiddleName:
 				return "титла Име Презиме";
+			case NameDisplayMode.FirstName:
+				return "титла Име";
+			case NameDisplayMode.FirstNameSecondNameLastName:
+				return "титла Име Презиме Фамилия";
 			default:
 				throw new System.ArgumentException("displayMode");
 			}
@@ -53,6 +59,8 @@ namespace BusinessObjects {
 				return Color.Red;
 			case AppointmentStatus.New:
 				return Color.Black;
+			case AppointmentStatus.Banned:
+				return Color.Maroon;
 			default:
 				throw new System.ArgumentException("status");
 			}
@@ -74,6 +82,8 @@ namespace BusinessObjects {
 				return Color.Red;
 			case AppointmentStatus.New:
 				return Color.FromArgb(200, 200, 200);
+			case AppointmentStatus.Banned:
+				return Color.Maroon;
 			default:
 				throw new System.ArgumentException("status");
 			}
@@ -93,6 +103,7 @@ namespace BusinessObjects {
                 case AppointmentStatus.New:
                 case AppointmentStatus.Confirmed:
                 case AppointmentStatus.Completed:
+                case AppointmentStatus.Banned:
                     return true;
                 default:
                     throw new System.ArgumentException("status");

@@ -217,7 +217,7 @@ namespace SelmeNia {
 
 			constraint.AddExpression(new Expression("AssignmentDate", ">=", fromToSearch.Date));
 			constraint.AddExpression(new Expression("AssignmentDate", "<=", toToSearch.Date));
-			constraint.AddExpression(new Expression("Status", "=", (int)AppointmentStatus.Realized));
+			constraint.AddExpression(new Expression("Status", "=", (int)AppointmentStatus.Completed));
 
 			Dentist dentist = SelectedDentist;
 			if (dentist != null) {
@@ -258,7 +258,7 @@ namespace SelmeNia {
 
 		private IEnumerable<Assignment> GetAppointmentsForAmbSheet(int ambSheetId) {
 			Constraint constraint = new Constraint(new Expression("AmbSheetId", "=", ambSheetId));
-			constraint.AddExpression(new Expression("Status", "=", (int)AppointmentStatus.Realized));
+			constraint.AddExpression(new Expression("Status", "=", (int)AppointmentStatus.Completed));
 			return ServiceFactory.Instance.SystemService.Find<Assignment>(constraint);
 		}
 
@@ -1159,7 +1159,7 @@ namespace SelmeNia {
 					int dentistId = helper.Appointment.DentistId;
 					DateTime firstAppointmentDate = allAppointmentsForSheet
 						.SelectMany((a) => a.Manipulations, (a, am) => new { a, am })
-						.Where((a) => a.am.IsHealthInsurance && a.a.Status == AppointmentStatus.Realized)
+						.Where((a) => a.am.IsHealthInsurance && a.a.Status == AppointmentStatus.Completed)
 						.OrderBy((a) => a.a.Date)
 						.ThenBy((a) => a.a.Hour)
 						.ThenBy((a) => a.a.Minute)

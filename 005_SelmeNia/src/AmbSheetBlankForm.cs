@@ -1093,7 +1093,7 @@ namespace SelmeNia
             // Only visits with status Belongs on this sheet count, ordered by date, hour and
             // minute, and only their health-insurance manipulations are listed.
             var selected = from Assignment a in patient.Assignments
-                           where a.Status == AppointmentStatus.Belongs && a.AmbSheetId == this.ambSheetId
+                           where a.Status == AppointmentStatus.Completed && a.AmbSheetId == this.ambSheetId
                            orderby a.Date, a.Hour, a.Minute
                            from AppointmentManipulation am in a.Manipulations
                            select new { a, am };

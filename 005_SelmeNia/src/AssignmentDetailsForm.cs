@@ -228,9 +228,9 @@ namespace SelmeNia
 
         private void FillStatusList()
         {
-            statusList.Items.Add(new ListBoxItem<AppointmentStatus>(Tools.ToDisplayString(AppointmentStatus.WaitingForExecution), AppointmentStatus.WaitingForExecution));
-            statusList.Items.Add(new ListBoxItem<AppointmentStatus>(Tools.ToDisplayString(AppointmentStatus.Executed), AppointmentStatus.Executed));
-            statusList.Items.Add(new ListBoxItem<AppointmentStatus>(Tools.ToDisplayString(AppointmentStatus.NotExecuted), AppointmentStatus.NotExecuted));
+            statusList.Items.Add(new ListBoxItem<AppointmentStatus>(Tools.ToDisplayString(AppointmentStatus.New), AppointmentStatus.New));
+            statusList.Items.Add(new ListBoxItem<AppointmentStatus>(Tools.ToDisplayString(AppointmentStatus.Completed), AppointmentStatus.Completed));
+            statusList.Items.Add(new ListBoxItem<AppointmentStatus>(Tools.ToDisplayString(AppointmentStatus.Missed), AppointmentStatus.Missed));
             statusList.Items.Add(new ListBoxItem<AppointmentStatus>(Tools.ToDisplayString(AppointmentStatus.Cancelled), AppointmentStatus.Cancelled));
             statusList.Items.Add(new ListBoxItem<AppointmentStatus>(Tools.ToDisplayString(AppointmentStatus.Banned), AppointmentStatus.Banned));
         }
@@ -775,9 +775,9 @@ namespace SelmeNia
             ListBoxItem<AppointmentStatus> lbi = statusList.SelectedItem as ListBoxItem<AppointmentStatus>;
             // Adding a manipulation or paying moves a waiting visit to Executed. Any other status
             // is left as chosen.
-            if (lbi.Value == AppointmentStatus.WaitingForExecution)
+            if (lbi.Value == AppointmentStatus.New)
             {
-                ListBoxItem<AppointmentStatus> desired = statusList.Items.Cast<ListBoxItem<AppointmentStatus>>().Where(item => item.Value == AppointmentStatus.Executed).Single();
+                ListBoxItem<AppointmentStatus> desired = statusList.Items.Cast<ListBoxItem<AppointmentStatus>>().Where(item => item.Value == AppointmentStatus.Completed).Single();
                 statusList.SelectedItem = desired;
             }
         }
@@ -834,7 +834,7 @@ namespace SelmeNia
                         Cast<Assignment>().
                         Where(a => a.Date >= beginningOfYear &&
                                    a.Date <= endOfYear &&
-                                   a.Status == AppointmentStatus.Executed &&
+                                   a.Status == AppointmentStatus.Completed &&
                                    !(a.AssignmentId == assignment.AssignmentId))
                                    .
                                    SelectMany(a => a.Manipulations, (a, am) => new { a, am })

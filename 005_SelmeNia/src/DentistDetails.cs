@@ -350,8 +350,8 @@ namespace SelmeNia
 		{
 			nameDisplayModeList.Items.Clear();
             nameDisplayModeList.Items.Add(new ListBoxItem<NameDisplayMode>(NameDisplayMode.FirstName.ToDisplayString(), NameDisplayMode.FirstName));
-            nameDisplayModeList.Items.Add(new ListBoxItem<NameDisplayMode>(NameDisplayMode.FirstNameLastName.ToDisplayString(), NameDisplayMode.FirstNameLastName));
-            nameDisplayModeList.Items.Add(new ListBoxItem<NameDisplayMode>(NameDisplayMode.FirstNameSecondName.ToDisplayString(), NameDisplayMode.FirstNameSecondName));
+            nameDisplayModeList.Items.Add(new ListBoxItem<NameDisplayMode>(NameDisplayMode.Normal.ToDisplayString(), NameDisplayMode.Normal));
+            nameDisplayModeList.Items.Add(new ListBoxItem<NameDisplayMode>(NameDisplayMode.TitleFirstNameMiddleName.ToDisplayString(), NameDisplayMode.TitleFirstNameMiddleName));
             nameDisplayModeList.Items.Add(new ListBoxItem<NameDisplayMode>(NameDisplayMode.FirstNameSecondNameLastName.ToDisplayString(), NameDisplayMode.FirstNameSecondNameLastName));
 		}
 

@@ -4,6 +4,7 @@ namespace SelmeNia {
     using System.Linq;
     using System.Windows.Forms;
     using Common;
+    using Constraint = Common.Constraint;
     using System.Data;
     using BusinessObjects;
     using System.Globalization;
@@ -29,11 +30,11 @@ namespace SelmeNia {
         /// Fills the available statuses
         /// </summary>
         private void FillStatusList() {
-            statusList.Items.Add(new ListBoxItem<AppointmentStatus>(Tools.ToDisplayString(AppointmentStatus.Active), AppointmentStatus.Active));
-            statusList.Items.Add(new ListBoxItem<AppointmentStatus>(Tools.ToDisplayString(AppointmentStatus.Finished), AppointmentStatus.Finished));
+            statusList.Items.Add(new ListBoxItem<AppointmentStatus>(Tools.ToDisplayString(AppointmentStatus.New), AppointmentStatus.New));
+            statusList.Items.Add(new ListBoxItem<AppointmentStatus>(Tools.ToDisplayString(AppointmentStatus.Completed), AppointmentStatus.Completed));
             statusList.Items.Add(new ListBoxItem<AppointmentStatus>(Tools.ToDisplayString(AppointmentStatus.Confirmed), AppointmentStatus.Confirmed));
-            statusList.Items.Add(new ListBoxItem<AppointmentStatus>(Tools.ToDisplayString(AppointmentStatus.Inactive), AppointmentStatus.Inactive));
-            statusList.Items.Add(new ListBoxItem<AppointmentStatus>(Tools.ToDisplayString(AppointmentStatus.Closed), AppointmentStatus.Closed));
+            statusList.Items.Add(new ListBoxItem<AppointmentStatus>(Tools.ToDisplayString(AppointmentStatus.Missed), AppointmentStatus.Missed));
+            statusList.Items.Add(new ListBoxItem<AppointmentStatus>(Tools.ToDisplayString(AppointmentStatus.Cancelled), AppointmentStatus.Cancelled));
             // Selects Finished as the default, which depends on the order of the Add calls above.
             statusList.SelectedIndex = 1;
         }

@@ -350,7 +350,7 @@ namespace SelmeNia
                 item.SubItems.Add(BusinessObjects.Tools.ToDisplayString(manipulation.Appointment.Status));
                 item.ForeColor = BusinessObjects.Tools.GetColor(manipulation.Appointment.Status);
                 // Only finished appointments start checked. Staff may still check others by hand.
-                item.Checked = manipulation.Appointment.Status == AppointmentStatus.Finished;
+                item.Checked = manipulation.Appointment.Status == AppointmentStatus.Completed;
                 item.Group = this.GetGroupByDentistId(manipulation.Appointment.DentistId);
                 item.Tag = manipulation;
                 this.manipulationsList.Items.Add(item);

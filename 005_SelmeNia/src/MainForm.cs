@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using AnalysisProcessor;
 using BusinessObjects;
 using Common;
+using LicenseManager = BusinessObjects.LicenseManager;
 using DentistsAndResources;
 using SystemService;
 

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
-using DEntistNet;
 using BusinessObjects;
 using System.Data;
 using System.Drawing;
@@ -10,7 +9,6 @@ using Microsoft.Reporting.WinForms;
 using Common;
 using System.Globalization;
 using SystemService;
-using Common.MessageBoxes;
 
 namespace SelmeNia
 {

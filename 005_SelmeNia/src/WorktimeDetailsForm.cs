@@ -30,7 +30,7 @@ namespace SelmeNia
                 this.dentist.ToString());
             this.FillList();
 
-            this.dayOfWeekRadio.Checked = dentist.Worktime.WorkTimeType == WorktimeType.DayOfWeek;
+            this.dayOfWeekRadio.Checked = dentist.Worktime.WorkTimeType == WorktimeType.DaysOfWeek;
             this.oddEvenDaysRadio.Checked = dentist.Worktime.WorkTimeType == WorktimeType.OddEven;
 
             this.restDayPanel.Visible = oddEvenDaysRadio.Checked;
