@@ -1,0 +1,35 @@
+using System;
+using System.IO;
+using BusinessObjects;
+using SystemService;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace SelmeNia.Tests
+{
+    /// <summary>
+    /// A fresh database file with every table, made the way the program's first start makes it.
+    /// </summary>
+    public abstract class TestDatabase : IDisposable
+    {
+        protected readonly string Folder;
+
+        protected TestDatabase()
+        {
+            Folder = Path.Combine(Path.GetTempPath(), "selmenia-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Folder);
+            ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + Path.Combine(Folder, "test.mdb");
+            ApplicationConfiguration.SystemSettings["connectionString"] = ConnectionString;
+            ApplicationConfiguration.SystemSettings["defaultAge"] = "30";
+            new TableManager(ConnectionString).EnsureDBSchema(typeof(OrthoAnalysisBusinessObjects.Analysis).Assembly);
+        }
+
+        protected string ConnectionString { get; private set; }
+
+        public void Dispose()
+        {
+            Directory.Delete(Folder, true);
+        }
+    }
+}
