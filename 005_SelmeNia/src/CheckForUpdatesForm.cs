@@ -28,7 +28,7 @@ namespace SelmeNia
             try
             {
                 string serverVersion =
-           client.DownloadString("http://updates.example/version.html");
+           client.DownloadString(ApplicationConfiguration.SystemSettings["updatesUrl"] + "version.html");
                 DateTime serverVersionDate =
                     DateTime.ParseExact(serverVersion, "dd/MM/yyyy HH:mm", CultureInfo.InvariantCulture);
                 if (serverVersionDate <= MainForm.VersionDate)
@@ -69,7 +69,7 @@ namespace SelmeNia
             try
             {
                 client.DownloadFileAsync(
-          new Uri("http://updates.example/MediDentAutoSP.exe"), "MediDentAutoSP.exe");
+          new Uri(ApplicationConfiguration.SystemSettings["updatesUrl"] + "MediDentAutoSP.exe"), "MediDentAutoSP.exe");
             }
             catch
             {
