@@ -676,6 +676,8 @@ namespace SelmeNia.Reports {
                 }
             }
             
+            private PARAMETERSRowChangeEventHandler ou, ov, ow, ox;
+            
             public event PARAMETERSRowChangeEventHandler PARAMETERSRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
@@ -1623,6 +1625,12 @@ namespace SelmeNia.Reports {
         public partial class PARAMETERSRow : global::System.Data.DataRow {
             
             private PARAMETERSDataTable tablePARAMETERS;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal PARAMETERSRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tablePARAMETERS = ((PARAMETERSDataTable)(this.Table));
+            }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string _48 {
