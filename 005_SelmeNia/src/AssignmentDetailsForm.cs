@@ -1184,6 +1184,16 @@ namespace SelmeNia
             }
         }
 
+        /// <summary>
+        /// The patient's health-fund manipulations in the month of this visit, found as the amb
+        /// sheet wizard finds them for its month.
+        /// </summary>
+        private IEnumerable<PatientFileForm.HealthInsuranceManipulationInfo> GetThisMonthHIManipulations()
+        {
+            DateTime monthStart = new DateTime(assignment.Date.Year, assignment.Date.Month, 1);
+            return NewAmbSheetWizardForm.GetThisMonthHIManipulations(assignment.Patient, monthStart, monthStart.AddMonths(1).AddDays(-1), IsDentisRelevantForAmbList);
+        }
+
         private bool IsDentisRelevantForAmbList(int dentisIdToCheck)
         {
             // A dentist counts for the amb list if it is the assignment's own dentist or

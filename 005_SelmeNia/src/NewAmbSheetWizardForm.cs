@@ -865,16 +865,18 @@ namespace SelmeNia
         /// </summary>
         private IEnumerable<PatientFileForm.HealthInsuranceManipulationInfo> GetThisMonthHIManipulations()
         {
-            DateTime monthStart = StartDate;
-            DateTime monthEnd = EndDate;
+            return GetThisMonthHIManipulations(patient, StartDate, EndDate, IsDentisRelevantForAmbList);
+        }
 
+        internal static IEnumerable<PatientFileForm.HealthInsuranceManipulationInfo> GetThisMonthHIManipulations(Patient patient, DateTime monthStart, DateTime monthEnd, Func<int, bool> isDentistRelevant)
+        {
             patient.RefreshAssignments();
 
             // Only completed appointments of the chosen dentist, or of a dentist integrated with
             // it, inside the chosen month count. Sorting by date, hour and minute makes the first
             // match the earliest visit of the month.
             var q = from a in patient.Assignments.Cast<Assignment>()
-                    where IsDentisRelevantForAmbList(a.DentistId) && a.Status == AppointmentStatus.Completed
+                    where isDentistRelevant(a.DentistId) && a.Status == AppointmentStatus.Completed
                        && a.Date >= monthStart && a.Date <= monthEnd
                     from am in a.Manipulations
                     where am.IsHealthInsurance
