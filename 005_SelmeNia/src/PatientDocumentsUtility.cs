@@ -58,15 +58,10 @@ namespace SelmeNia
         /// </summary>
         public static void DeletePatientDirectory(int patientId)
         {
-            // The subfolders are named first: where the backslash is no separator they are
-            // folders of their own beside the patient's folder.
             string folderPath = PatientFolder(patientId);
-            foreach (string path in new[] { folderPath + "\\Pictures", folderPath + "\\Radiographs", folderPath })
+            if (Directory.Exists(folderPath))
             {
-                if (Directory.Exists(path))
-                {
-                    Directory.Delete(path, true);
-                }
+                Directory.Delete(folderPath, true);
             }
         }
 

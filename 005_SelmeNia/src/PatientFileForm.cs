@@ -126,6 +126,7 @@ namespace SelmeNia
             fileTab.TabPages.Add(CreateDocumentsPage());
             fileTab.TabPages.Add(CreateListPage("Дейности по НЗОК", out hiManipulationsList, hiManipulationsList_DoubleClick,
                 new[] { "Дата", "Лекар по дентална медицина", "Код", "Манипулация", "Зъб (зъби)" }));
+            hiManipulationsList.Columns[3].Width = 220;
             fileTab.TabPages.Add(CreateListPage("Амбулаторни листове", out ambSheetsList, ambSheetsList_DoubleClick,
                 new[] { "Амб. лист №", "Дата", "Лекар по дентална медицина", "Дейности по НЗОК" }));
             fileTab.TabPages.Add(CreateListPage("Направления", out lettersList, lettersList_DoubleClick,
@@ -207,6 +208,7 @@ namespace SelmeNia
                 new[] { "Дата", "Час", "Лекар по дентална медицина", "Статус", "Манипулации", "Цена", "Платено" });
             visitsList.MultiSelect = false;
             visitsList.HideSelection = false;
+            visitsList.Columns[4].Width = 220;
             AddToolStrip(page, new ToolStripButton("Ново посещение...", null, newVisitButton_Click),
                 new ToolStripButton("Отвори", null, visitsList_DoubleClick));
             return page;
@@ -240,6 +242,7 @@ namespace SelmeNia
         private TabPage CreateDocumentsPage()
         {
             TabPage page = CreateListPage("Документи", out documentsList, openDocumentButton_Click, new[] { "Документ", "Файл" });
+            documentsList.Columns[1].Width = 400;
             AddToolStrip(page, new ToolStripButton("Добави...", null, addDocumentButton_Click),
                 new ToolStripButton("Отвори", null, openDocumentButton_Click),
                 new ToolStripButton("Изтрий", null, deleteDocumentButton_Click));
