@@ -1,0 +1,64 @@
+using System;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace SelmeNia.Tests
+{
+    /// <summary>
+    /// Reads the forms the program opens: a modal one (a report preview, a message box) is read and
+    /// closed from a timer that ticks inside its modal loop.
+    /// </summary>
+    public static class OpenForms
+    {
+        /// <summary>Runs open, which shows a modal T; returns read of that form, then closes it.</summary>
+        public static string ReadModal<T>(Action open, Func<T, string> read) where T : Form
+        {
+            return ReadModal(open, f => f is T, f => read((T)f));
+        }
+
+        /// <summary>Runs open, which shows a message box; returns its text. (Mono's message box is a Form.)</summary>
+        public static string ReadMessageBox(Action open)
+        {
+            return ReadModal(open, f => f.GetType().Name == "MessageBoxForm",
+                f => (string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
+        }
+
+        private static string ReadModal(Action open, Func<Form, bool> match, Func<Form, string> read)
+        {
+            string result = null;
+            Exception failure = null;
+            using (var timer = new Timer { Interval = 100 })
+            {
+                timer.Tick += delegate
+                {
+                    var form = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && match(f));
+                    if (form == null)
+                        return;
+                    timer.Stop();
+                    // A failure here must not reach the modal loop, which would show it in a dialog.
+                    try { result = read(form); }
+                    catch (Exception e) { failure = e; }
+                    form.Close();
+                };
+                timer.Start();
+                open();
+            }
+            if (failure != null)
+                throw failure;
+            return result;
+        }
+
+        /// <summary>The text the report viewer of a report form shows.</summary>
+        public static string ReportText(Form form)
+        {
+            return form.Controls.Find("reportViewer", true).Single().Controls.OfType<TextBox>().Single().Text;
+        }
+
+        /// <summary>Clicks a button of a shown form, found by its name.</summary>
+        public static void Click(Form form, string buttonName)
+        {
+            ((Button)form.Controls.Find(buttonName, true).Single()).PerformClick();
+        }
+    }
+}
