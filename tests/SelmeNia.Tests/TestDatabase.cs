@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Reflection;
 using BusinessObjects;
 using SystemService;
 using Xunit;
@@ -26,6 +27,14 @@ namespace SelmeNia.Tests
         }
 
         protected string ConnectionString { get; private set; }
+
+        /// <summary>
+        /// A private field of a form, such as one of its controls.
+        /// </summary>
+        protected static T Private<T>(object owner, string field)
+        {
+            return (T)owner.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+        }
 
         public void Dispose()
         {

@@ -1,0 +1,67 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using BusinessObjects;
+using SystemService;
+using Xunit;
+
+namespace SelmeNia.Tests
+{
+    public class PatientFileTests : TestDatabase
+    {
+        [Fact]
+        public void ANewPatientGetsTheDefaultDocumentsInItsFolderAndItsFileListsThem()
+        {
+            string root = Path.Combine(Folder, "Patients");
+            Directory.CreateDirectory(root);
+            // The documents are named relative to the program's folder, as in its settings.
+            string programFolder = Environment.CurrentDirectory;
+            Environment.CurrentDirectory = Folder;
+            File.WriteAllText("consent.txt", "consent");
+            ApplicationConfiguration.SystemSettings["patientRoot"] = root;
+            ApplicationConfiguration.PatientDefaultDocuments.Clear();
+            ApplicationConfiguration.PatientDefaultDocuments["consent"] = "consent.txt";
+            var patient = new Patient { FirstName = "Мария", LastName = "Иванова" };
+            patient.PatientId = ServiceFactory.Instance.SystemService.Add(patient);
+            try
+            {
+                PatientDocumentsUtility.AddPatientDocuments(patient);
+            }
+            finally
+            {
+                Environment.CurrentDirectory = programFolder;
+            }
+
+            var stored = (PatientDocument)Assert.Single(new Patient { PatientId = patient.PatientId }.Documents);
+            Assert.Equal("consent", File.ReadAllText(stored.Path));
+            using (var form = new PatientFileForm(patient))
+            {
+                form.Show();
+                var list = Private<ListView>(form, "documentsList");
+                Assert.Single(list.Items);
+            }
+        }
+
+        [Fact]
+        public void APatientsFileOpensWithTheVisitsStoredForThem()
+        {
+            var service = ServiceFactory.Instance.SystemService;
+            var dentist = new Dentist { FirstName = "Иван", Active = true };
+            dentist.Save(service);
+            var patient = new Patient { FirstName = "Мария", LastName = "Иванова" };
+            patient.PatientId = service.Add(patient);
+            foreach (var day in new[] { new DateTime(2026, 12, 1), new DateTime(2026, 12, 8) })
+            {
+                service.Add(new Assignment { DentistId = dentist.DentistId, PatientId = patient.PatientId, Date = day, Hour = 9, Remarks = string.Empty, Manipulation = string.Empty });
+            }
+
+            using (var form = new PatientFileForm(service.Find<Patient>().Single()))
+            {
+                form.Show();
+                var list = Private<ListView>(form, "visitsList");
+                Assert.Equal(2, list.Items.Count);
+            }
+        }
+    }
+}
