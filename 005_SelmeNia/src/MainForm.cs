@@ -243,7 +243,7 @@ namespace SelmeNia
 
     private bool CanDeleteDentist(Dentist dentist)
     {
-      return true;
+      return ServiceFactory.Instance.SystemService.Find<Assignment>(new Constraint(new Expression("DentistId", "=", dentist.DentistId))).Count == 0;
     }
 
     private void dentistItem_Click(object sender, EventArgs e)
