@@ -54,7 +54,7 @@ namespace SelmeNia
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.ShowInTaskbar = false;
-            this.StartPosition = FormStartPosition.CenterParent;
+            this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "Стоматолози и ресурси, които не извършват манипулацията";
         }
 

@@ -46,7 +46,7 @@ namespace SelmeNia
             this.manipulationsList.Columns.Add("Цена (лв.)", 75);
             if (healthInsurance)
             {
-                this.manipulationsList.Columns.Add("Цена НЗОК (лв.)", 95);
+                this.manipulationsList.Columns.Add("Цена НЗОК (лв.)", 105);
             }
             this.manipulationsList.Columns.Add("Минути", 55);
             this.manipulationsList.SelectedIndexChanged += this.manipulationsList_SelectedIndexChanged;
@@ -62,7 +62,7 @@ namespace SelmeNia
             this.Controls.Add(this.bottomPanel);
             this.Controls.Add(this.toolStrip);
             this.CancelButton = this.closeButton;
-            this.ClientSize = new System.Drawing.Size(healthInsurance ? 580 : 485, 450);
+            this.ClientSize = new System.Drawing.Size(healthInsurance ? 590 : 485, 450);
             this.ShowInTaskbar = false;
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = healthInsurance ? "Манипулации по НЗОК" : "Други манипулации";

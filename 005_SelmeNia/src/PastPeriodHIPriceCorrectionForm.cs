@@ -69,7 +69,7 @@ namespace SelmeNia
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.ShowInTaskbar = false;
-            this.StartPosition = FormStartPosition.CenterParent;
+            this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "Корекция на цената по НЗОК със задна дата";
         }
 
