@@ -60,6 +60,8 @@ namespace SelmeNia
       this.explainText = new System.Windows.Forms.TextBox();
       this.patientsButton = new System.Windows.Forms.Button();
       this.scheduleButton = new System.Windows.Forms.Button();
+      this.newAnalysisButton = new System.Windows.Forms.Button();
+      this.recentAnalysisButton = new System.Windows.Forms.Button();
       this.newAmbSheetMenu = new System.Windows.Forms.ToolStripMenuItem();
       this.toolsPanel.SuspendLayout();
       this.mainToolStrip.SuspendLayout();
@@ -260,14 +262,12 @@ namespace SelmeNia
       this.analysisDefinitionsItem.Name = "analysisDefinitionsItem";
       this.analysisDefinitionsItem.Size = new System.Drawing.Size(285, 22);
       this.analysisDefinitionsItem.Text = "Дефиниции на ортодонтски анализи...";
-      this.analysisDefinitionsItem.Visible = false;
       this.analysisDefinitionsItem.Click += new System.EventHandler(this.analysisDefinitionsItem_Click);
       // 
       // toolStripSeparator1
       // 
       this.toolStripSeparator1.Name = "toolStripSeparator1";
       this.toolStripSeparator1.Size = new System.Drawing.Size(282, 6);
-      this.toolStripSeparator1.Visible = false;
       // 
       // manipulationsMenuItem
       // 
@@ -372,6 +372,8 @@ namespace SelmeNia
       this.workPanel.Controls.Add(this.leftPanel);
       this.workPanel.Controls.Add(this.patientsButton);
       this.workPanel.Controls.Add(this.scheduleButton);
+      this.workPanel.Controls.Add(this.newAnalysisButton);
+      this.workPanel.Controls.Add(this.recentAnalysisButton);
       this.workPanel.Dock = System.Windows.Forms.DockStyle.Fill;
       this.workPanel.Location = new System.Drawing.Point(0, 122);
       this.workPanel.Name = "workPanel";
@@ -459,6 +461,34 @@ namespace SelmeNia
       this.scheduleButton.MouseDown += new System.Windows.Forms.MouseEventHandler(this.scheduleButton_MouseDown);
       this.scheduleButton.MouseEnter += new System.EventHandler(this.scheduleButton_MouseEnter);
       // 
+      // newAnalysisButton
+      // 
+      this.newAnalysisButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 15F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+      this.newAnalysisButton.ForeColor = System.Drawing.SystemColors.ControlText;
+      this.newAnalysisButton.Location = new System.Drawing.Point(148, 281);
+      this.newAnalysisButton.Name = "newAnalysisButton";
+      this.newAnalysisButton.Size = new System.Drawing.Size(264, 110);
+      this.newAnalysisButton.TabIndex = 8;
+      this.newAnalysisButton.Text = "Нов Анализ >>";
+      this.newAnalysisButton.UseVisualStyleBackColor = true;
+      this.newAnalysisButton.Click += new System.EventHandler(this.newAnalysisButton_Click);
+      this.newAnalysisButton.MouseLeave += new System.EventHandler(this.newAnalysisButton_MouseLeave);
+      this.newAnalysisButton.MouseEnter += new System.EventHandler(this.newAnalysisButton_MouseEnter);
+      // 
+      // recentAnalysisButton
+      // 
+      this.recentAnalysisButton.Font = new System.Drawing.Font("Microsoft Sans Serif", 15F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(204)));
+      this.recentAnalysisButton.ForeColor = System.Drawing.SystemColors.ControlText;
+      this.recentAnalysisButton.Location = new System.Drawing.Point(427, 281);
+      this.recentAnalysisButton.Name = "recentAnalysisButton";
+      this.recentAnalysisButton.Size = new System.Drawing.Size(264, 110);
+      this.recentAnalysisButton.TabIndex = 9;
+      this.recentAnalysisButton.Text = "Последни Анализи >>";
+      this.recentAnalysisButton.UseVisualStyleBackColor = true;
+      this.recentAnalysisButton.MouseLeave += new System.EventHandler(this.recentAnalysisButton_MouseLeave);
+      this.recentAnalysisButton.MouseDown += new System.Windows.Forms.MouseEventHandler(this.recentAnalysisButton_MouseDown);
+      this.recentAnalysisButton.MouseEnter += new System.EventHandler(this.recentAnalysisButton_MouseEnter);
+      // 
       // newAmbSheetMenu
       // 
       this.newAmbSheetMenu.Name = "newAmbSheetMenu";
@@ -470,13 +500,13 @@ namespace SelmeNia
       // 
       this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
       this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-      this.ClientSize = new System.Drawing.Size(703, 381);
+      this.ClientSize = new System.Drawing.Size(703, 522);
       this.Controls.Add(this.workPanel);
       this.Controls.Add(this.top2Panel);
       this.Controls.Add(this.topPanel);
       this.Controls.Add(this.toolsPanel);
       this.MaximizeBox = false;
-      this.MaximumSize = new System.Drawing.Size(719, 417);
+      this.MaximumSize = new System.Drawing.Size(719, 558);
       this.MinimumSize = new System.Drawing.Size(719, 36);
       this.Name = "MainForm";
       this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
@@ -524,6 +554,8 @@ namespace SelmeNia
     private System.Windows.Forms.TextBox explainText;
     private System.Windows.Forms.Button patientsButton;
     private System.Windows.Forms.Button scheduleButton;
+    private System.Windows.Forms.Button newAnalysisButton;
+    private System.Windows.Forms.Button recentAnalysisButton;
     private System.Windows.Forms.Label mediDentLabel;
     private System.Windows.Forms.ToolStripSeparator toolStripMenuItem1;
     private System.Windows.Forms.ToolStripMenuItem hiReportMenu;

@@ -514,6 +514,12 @@ namespace SelmeNia
 
     private void recentAnalysisButton_MouseDown(object sender, MouseEventArgs e)
     {
+      var menu = new ContextMenu();
+      foreach (var analysis in RecentAnalysisList)
+      {
+        menu.MenuItems.Add(new MenuItem(analysis.ToString(), analysisItemClick) { Tag = analysis });
+      }
+      menu.Show(workPanel, new System.Drawing.Point(recentAnalysisButton.Left + recentAnalysisButton.Width, recentAnalysisButton.Top));
     }
 
     private void analysisItemClick(object sender, EventArgs e)
