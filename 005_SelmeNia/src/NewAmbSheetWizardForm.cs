@@ -674,7 +674,7 @@ namespace SelmeNia
         {
             if (patient != null)
             {
-                patientText.Text = string.Format("{0} {1} {2}, {3}\r\n{4}г. №{5}\r\nЗабележка:{6}", patient, patient.MiddleName,
+                patientText.Text = string.Format("{0} {1} {2}, {3}\r\n{4}г. №{5}\r\nЗабележка:{6}", patient.FirstName, patient.MiddleName,
                 patient.LastName, patient.EGN, patient.Egn.Age, patient.PatientId, patient.Remark);
 
                 healthInsuranceCheckLink.Visible = true;
