@@ -638,6 +638,7 @@ namespace SelmeNia
                 // The id returned by Add is stored before the patient is handed on, so callers and
                 // the patient file see the saved id.
                 newPatient.PatientId = ServiceFactory.Instance.SystemService.Add(newPatient);
+                PatientDocumentsUtility.AddPatientDocuments(newPatient);
                 if (choosePatient)
                 {
                     patient = newPatient;
