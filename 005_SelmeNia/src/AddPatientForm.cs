@@ -704,19 +704,19 @@ namespace SelmeNia {
 
             if (EGN.Length == 10)
             {
-                // The ninth digit of a 10-character ID sets the sex: even means Female, odd means
-                // Male. If that character is not a digit, Sex is left unchanged.
+                // The ninth digit of a 10-character ID sets the sex: even means Male, odd means
+                // Female. If that character is not a digit, Sex is left unchanged.
                 char sexChar = EGN[8];
                 int sexNumber;
                 if (int.TryParse(sexChar.ToString(), out sexNumber))
                 {
                     if ((sexNumber % 2) == 0)
                     {
-                        this.patient.Sex = PatientSex.Female;
+                        this.patient.Sex = PatientSex.Male;
                     }
                     else
                     {
-                        this.patient.Sex = PatientSex.Male;
+                        this.patient.Sex = PatientSex.Female;
                     }
                 }
             }
