@@ -1,0 +1,428 @@
+using System;
+using System.Collections;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Security.Cryptography.X509Certificates;
+using System.Threading;
+using System.Windows.Forms;
+using BusinessObjects;
+using Common;
+using SystemService;
+using Xunit;
+
+namespace SelmeNia.Tests
+{
+    /// <summary>
+    /// The ambulatory-sheet, health-insurance report, letters and patient-search jobs, each driven
+    /// through the program's own forms the way MainForm starts them.
+    /// </summary>
+    public class HealthInsuranceJobsTests : TestDatabase, IDisposable
+    {
+        private readonly CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+        private readonly string patientRoot = ApplicationConfiguration.SystemSettings["patientRoot"];
+        private readonly string currentDirectory = Environment.CurrentDirectory;
+        private static readonly System.Collections.Generic.List<System.Windows.Forms.Timer> timers = new System.Collections.Generic.List<System.Windows.Forms.Timer>();
+
+        public HealthInsuranceJobsTests()
+        {
+            // As MainForm's constructor: the en-GB culture and the caches of the small tables,
+            // here over this test's database.
+            Thread.CurrentThread.CurrentCulture = CultureInfo.CreateSpecificCulture("en-GB");
+            SmallCaches.Clear();
+            SmallCacheHolder.Instance.CreateCache<Diagnose>();
+            SmallCacheHolder.Instance.CreateCache<Manipulation>();
+            SmallCacheHolder.Instance.CreateCache<Dentist>();
+            SmallCacheHolder.Instance.CreateCache<DentistHIDetails>();
+            SmallCacheHolder.Instance.CreateCache<AmbNumber>();
+            SmallCacheHolder.Instance.CreateCache<AmbNumberIntegration>();
+
+            // The program's folder holds, as its settings file names them, the patients' folder and
+            // the default document.
+            Environment.CurrentDirectory = Folder;
+            Directory.CreateDirectory("Patients");
+            File.WriteAllText("PatientConsent.txt", "Съгласие");
+            ApplicationConfiguration.SystemSettings["patientRoot"] = "Patients";
+            ApplicationConfiguration.SystemSettings["defaultManipulation"] = "Преглед";
+            ApplicationConfiguration.PatientDefaultDocuments["consent"] = "PatientConsent.txt";
+        }
+
+        public new void Dispose()
+        {
+            timers.ForEach(timer => timer.Dispose());
+            timers.Clear();
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
+            {
+                form.Dispose();
+            }
+            SmallCaches.Clear();
+            ApplicationConfiguration.PatientDefaultDocuments.Remove("consent");
+            ApplicationConfiguration.SystemSettings["patientRoot"] = patientRoot;
+            Thread.CurrentThread.CurrentCulture = culture;
+            Environment.CurrentDirectory = currentDirectory;
+            base.Dispose();
+        }
+
+        [Fact]
+        public void TheWizardOpensTheMonthsSheetForPrintAndTheListsViewRenumberAndDeleteIt()
+        {
+            var dentist = SavedDentist();
+            var exam = SavedHIManipulation("10112", 20m);
+            var patient = SavedPatient("Мария", "8001011234");
+            var day = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+            SavedVisit(patient, dentist, day, NewSheet(dentist), exam);
+
+            // "Нов Амбулаторен Лист..." of MainForm: the month's sheet of the patient found by civil id.
+            var wizard = Shown(new NewAmbSheetWizardForm(null));
+            Field<Button>(wizard, "step1OkButton").PerformClick();
+            var egn = Field<TextBox>(wizard, "egnQuickSearchText");
+            egn.Text = "800101";
+            egn.Modified = true;
+            Invoke(wizard, "egnQuickSearchText_Validated");
+            Field<Button>(wizard, "step2OkButton").PerformClick();
+            Assert.Equal("Редактиране на амбулаторния лист", Field<Button>(wizard, "step3OkButton").Text);
+            string[] printed = null;
+            WhenShown<AmbSheetBlankForm>(blank =>
+            {
+                Field<Button>(blank, "okButton").PerformClick();
+                printed = ReportText(Application.OpenForms.OfType<ReportsForm>().Single());
+                blank.Close();
+            });
+            Field<Button>(wizard, "step3OkButton").PerformClick();
+            Assert.Equal(DialogResult.OK, wizard.DialogResult);
+            Assert.Contains("AmbListtNumber: 1", printed);
+            Assert.Contains("F1MCode: 1    0    1", printed);
+            Assert.Contains("Lpk1: 1", printed);
+
+            // "Амбулаторни листове...": the month's sheets, one of them viewed, renumbered from 100
+            // (and 100 made the current number), then deleted.
+            var lists = Shown(new AmbListsForm());
+            Field<DateTimePicker>(lists, "fromDatePicker").Value = day;
+            Field<DateTimePicker>(lists, "toDatePicker").Value = day.AddMonths(1).AddDays(-1);
+            Field<Button>(lists, "showButton").PerformClick();
+            var rows = Field<ListView>(lists, "listsList");
+            Assert.Equal("000001", rows.Items[0].Text);
+            rows.Items[0].Selected = true;
+            string viewed = null;
+            WhenShown<AmbSheetBlankForm>(blank => { viewed = Field<TextBox>(blank, "ambNumberText").Text; blank.Close(); });
+            Invoke(lists, "viewListItem_Click");
+            Assert.Equal("1", viewed);
+
+            WhenShown<AmbListRenumberForm>(renumber => { renumber.StartNumber = 100; Field<Button>(renumber, "okButton").PerformClick(); });
+            Answer("Yes");
+            Invoke(lists, "renumberAmbListItem_Click");
+            Assert.Equal("000100", rows.Items[0].Text);
+            Assert.Equal(100, dentist.CurrentAmbNumber.CurrentValue);
+
+            rows.Items[0].Selected = true;
+            Answer("Yes");
+            Invoke(lists, "deleteAmbListItem_Click");
+            Assert.Empty(ServiceFactory.Instance.SystemService.Find<AmbSheet>());
+            var visit = ServiceFactory.Instance.SystemService.Find<Assignment>().Single();
+            Assert.Equal(0, visit.AmbSheetId);
+            Assert.Empty(visit.Manipulations);
+        }
+
+        [Fact]
+        public void TheHistoryMarksTheMonthAndTheReportCountsTheCheckedWorkOfTheDentistAndAColleague()
+        {
+            var dentist = SavedDentist();
+            var colleague = SavedDentist("Петър");
+            var codes = new[] { "10112", "30112", "50912", "10111", "30111", "50811", "50911", "33211", "33311" };
+            var catalogue = codes.Select((code, i) => SavedHIManipulation(code, 20m + i)).ToArray();
+            var patient = SavedPatient("Мария", "8001011234");
+            var month = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(-1);
+            var sheet = NewSheet(dentist);
+            SavedVisit(patient, dentist, month.AddDays(2), sheet, catalogue[0], catalogue[1]);
+            SavedVisit(patient, dentist, month.AddDays(3), sheet, catalogue[0]);
+            SavedVisit(patient, colleague, month.AddDays(4), sheet, catalogue[2]);
+            SavedVisit(patient, dentist, month.AddYears(-1), sheet, catalogue[3]);
+
+            var history = Shown(new HealthInsuranceHistoryForm(patient, month));
+            var work = Field<ListView>(history, "hiManipulationsList").Items.Cast<ListViewItem>().ToList();
+            Assert.Equal(5, work.Count);
+            Assert.Equal(4, work.Count(i => i.BackColor == System.Drawing.Color.Yellow));
+            Assert.Equal("д-р Петър Иванов", work[0].SubItems[1].Text);
+
+            // As HIReportControllerForm starts it for the dentist and the month.
+            var select = Shown(new HIReportSelectManipulationsForm(dentist, month, month.AddMonths(1).AddDays(-1)));
+            var chosen = Field<ListView>(select, "manipulationsList");
+            Assert.Equal(3, chosen.CheckedItems.Count);
+            Field<Button>(select, "advancedButton").PerformClick();
+            Field<CheckedListBox>(select, "dentistCheckList").SetItemChecked(0, true);
+            Field<Button>(select, "refreshButton").PerformClick();
+            Assert.Equal(4, chosen.CheckedItems.Count);
+            Field<Button>(select, "okButton").PerformClick();
+
+            var report = ReportText(Application.OpenForms.OfType<HIReportShowForm>().Single());
+            Assert.Contains("Code10112Count: 2", report);
+            Assert.Contains("Code10112Amount: 40", report);
+            Assert.Contains("Code50912Count: 1", report);
+            Assert.Contains("AmountSumI: 83", report);
+            Assert.Contains(month.ToString("'DateFrom: 'dd/MM/yyyy"), report);
+        }
+
+        [Fact]
+        public void TheLettersOfASheetAreStoredAndForm3IsSavedAsAPdfInThePatientsFolder()
+        {
+            var dentist = SavedDentist();
+            var patient = SavedPatient("Мария", "8001011234");
+            var sheet = AmbSheet.FindById(NewSheet(dentist));
+
+            // "Направления..." of the sheet blank.
+            var letters = Shown(new LettersForm(dentist, sheet, patient));
+            Field<TextBox>(letters, "mddLetterNumber").Text = "21";
+            Field<TextBox>(letters, "mddCode11Text").Text = "K02";
+            Field<TextBox>(letters, "mddCode12Text").Text = "1";
+            Field<TextBox>(letters, "codeSIDPDental1Label").Text = "61";
+            WhenShown<Letter3Screen>(form3 =>
+            {
+                Field<TextBox>(form3, "letterNumberText").Text = "31";
+                Field<TextBox>(form3, "codeSIDPText").Text = "64";
+                Field<CheckedListBox>(form3, "typeListBox").SetItemChecked(0, true);
+                Answer("Yes");
+                Field<Button>(form3, "okButton").PerformClick();
+            });
+            // The item "Бланка 3 / 3А" of the menu the enter button opens.
+            Invoke(letters, "menuItem_Click");
+            Assert.Equal("31", Field<TextBox>(letters, "letterNumberText").Text);
+            Field<Button>(letters, "okButton").PerformClick();
+
+            var service = ServiceFactory.Instance.SystemService;
+            var mdd = service.Find<LetterMDD>().Single();
+            Assert.Equal(new object[] { 21, "K02", "1", sheet.AmbSheetId }, new object[] { mdd.LetterNumber, mdd.Code11, mdd.Code12, mdd.AmbSheetId });
+            Assert.Equal("61", service.Find<LetterDental>().Single().SIDP1);
+            var form3Letter = service.Find<LetterThree>().Single();
+            Assert.Equal(new object[] { 31, "3", "64", 1 }, new object[] { form3Letter.LetterNumber, form3Letter.LetterCode, form3Letter.CodeSIDP, form3Letter.AmbSheetNumber });
+            var pdf = service.Find<PatientDocument>(new Constraint(new Expression("PatientId", "=", patient.PatientId))).Single();
+            Assert.StartsWith(PatientDocumentsUtility.GetPatientFolderPath(patient.PatientId), pdf.Path);
+            var printedForm3 = Lines(File.ReadAllText(pdf.Path));
+            Assert.Contains("ListNumber: 31", printedForm3);
+            Assert.Contains("CodeSpec: 64", printedForm3);
+            Assert.Contains("Type1: v", printedForm3);
+        }
+
+        [Fact]
+        public void TheSearchFindsByCivilIdOpensANewVisitAndDeletesThePatientWithTheVisits()
+        {
+            var dentist = SavedDentist();
+            var maria = SavedPatient("Мария", "8001011234");
+            SavedPatient("Петя", "9002021234");
+            SavedVisit(maria, dentist, DateTime.Today, 0, SavedHIManipulation("10112", 20m));
+
+            // "Пациенти" -> "Търсене..." of MainForm.
+            var search = Shown(new SearchPatientForm(false));
+            Field<TextBox>(search, "egnText").Text = "800";
+            Field<Button>(search, "searchButton").PerformClick();
+            var found = Field<ListView>(search, "resultList");
+            Assert.Equal(new[] { "Мария Георгиева Илиева" }, found.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text));
+
+            found.Items[0].Selected = true;
+            Assignment newVisit = null;
+            WhenShown<AssignmentDetailsForm>(visit => { newVisit = Field<Assignment>(visit, "assignment"); visit.Close(); });
+            Invoke(search, "newAppointmentToolStripMenuItem_Click");
+            Assert.Equal(maria.PatientId, newVisit.PatientId);
+            Assert.Equal("Преглед", newVisit.Manipulation);
+
+            Answer("Yes");
+            Invoke(search, "deletePatientToolStripMenuItem_Click");
+            Assert.Empty(found.Items);
+            var service = ServiceFactory.Instance.SystemService;
+            Assert.Equal(new[] { "Петя" }, service.Find<Patient>().Select(p => p.FirstName));
+            Assert.Empty(service.Find<Assignment>());
+        }
+
+        [Fact]
+        public void TheWizardShowsThePatientsThreeNamesOnce()
+        {
+            SavedDentist();
+            SavedPatient("Мария", "8001011234");
+
+            var wizard = Shown(new NewAmbSheetWizardForm(null));
+            Field<Button>(wizard, "step1OkButton").PerformClick();
+            var egn = Field<TextBox>(wizard, "egnQuickSearchText");
+            egn.Text = "8001011234";
+            egn.Modified = true;
+            Invoke(wizard, "egnQuickSearchText_Validated");
+
+            Assert.Equal("Мария Георгиева Илиева, 8001011234", Field<TextBox>(wizard, "patientText").Lines[0]);
+        }
+
+        [Fact]
+        public void APatientAddedFromTheSearchGetsTheDefaultDocuments()
+        {
+            // "Търсене..." of the new-sheet wizard, the patient not found, so added from there.
+            var search = Shown(new SearchPatientForm(true, string.Empty));
+            Field<TextBox>(search, "firstNameText").Text = "Нов";
+            Field<TextBox>(search, "lastNameText").Text = "Пациент";
+            WhenShown<AddPatientForm>(add =>
+            {
+                Field<TextBox>(add, "civilIdText").Text = "8503031234";
+                add.ValidateChildren();
+                Field<Button>(add, "okButton").PerformClick();
+            });
+            Field<Button>(search, "newPatientButton").PerformClick();
+
+            Assert.Equal(DialogResult.OK, search.DialogResult);
+            var added = ServiceFactory.Instance.SystemService.Find<Patient>().Single();
+            Assert.Equal(new[] { "Нов", "Пациент", "8503031234" }, new[] { added.FirstName, added.LastName, added.EGN });
+            Assert.Equal(added.PatientId, search.Patient.PatientId);
+            var document = (PatientDocument)added.Documents.Cast<object>().Single();
+            Assert.Equal("consent", document.DisplayName);
+            Assert.Equal("Съгласие", File.ReadAllText(document.Path));
+        }
+
+        [Fact]
+        public void TheNewPatientsBirthDateAndSexComeFromTheCivilId()
+        {
+            // "Пациенти" -> "Добавяне..." of MainForm; an even ninth digit is a man's.
+            var patient = new Patient();
+            var add = Shown(new AddPatientForm(patient));
+            Field<TextBox>(add, "firstNameText").Text = "Георги";
+            Field<TextBox>(add, "lastNameText").Text = "Георгиев";
+            Field<TextBox>(add, "civilIdText").Text = "8001011224";
+            add.ValidateChildren();
+            Field<Button>(add, "okButton").PerformClick();
+
+            Assert.Equal(DialogResult.OK, add.DialogResult);
+            Assert.Equal(new DateTime(1980, 1, 1), patient.DateOfBirth);
+            Assert.Equal(PatientSex.Male, patient.Sex);
+        }
+
+        [Fact]
+        public void TheCertificateChooserSaysSoWhenTheMachineHoldsNoCertificate()
+        {
+            int certificates = 0;
+            foreach (var location in new[] { StoreLocation.LocalMachine, StoreLocation.CurrentUser })
+            {
+                var store = new X509Store(location);
+                store.Open(OpenFlags.ReadOnly);
+                certificates += store.Certificates.Count;
+                store.Close();
+            }
+
+            // "Подписване..." of DigitalSignerForm.
+            var chooser = Shown(new ChooseCertificateForm());
+
+            Assert.Equal(certificates, Field<ListView>(chooser, "certificateList").Items.Count);
+            Assert.Equal(certificates == 0, Field<Label>(chooser, "chooseCertificateLabel").Text == "На този компютър не са намерени сертификати (електронни подписи)");
+            Assert.False(Field<Button>(chooser, "okButton").Enabled);
+        }
+
+        private static ArrayList SmallCaches
+        {
+            get { return (ArrayList)typeof(SmallCacheHolder).GetField("caches", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(SmallCacheHolder.Instance); }
+        }
+
+        private static Dentist SavedDentist(string firstName = "Иван")
+        {
+            var dentist = new Dentist { Title = "д-р", FirstName = firstName, MiddleName = "Петров", LastName = "Иванов", Active = true };
+            dentist.HIDetails.RegNumber = "2201234567";
+            dentist.HIDetails.LPK = "123456789";
+            dentist.Save(ServiceFactory.Instance.SystemService);
+            return dentist;
+        }
+
+        private static Manipulation SavedHIManipulation(string code, decimal price)
+        {
+            Manipulation manipulation = new HealthInsuranceManipulation { Name = "Дейност " + code, Code = code, HIPrice = price };
+            SmallCacheHolder.Instance.Save(manipulation);
+            return manipulation;
+        }
+
+        private static Patient SavedPatient(string firstName, string egn)
+        {
+            var patient = new Patient
+            {
+                FirstName = firstName, MiddleName = "Георгиева", LastName = "Илиева", EGN = egn,
+                HealthInsuranceCardNumber = "12345678", City = "София", Remark = string.Empty
+            };
+            patient.PatientId = ServiceFactory.Instance.SystemService.Add(patient);
+            return patient;
+        }
+
+        /// <summary>
+        /// A sheet with the dentist's next number, as AssignmentDetailsForm makes one for the first
+        /// health-insurance visit of a month.
+        /// </summary>
+        private static int NewSheet(Dentist dentist)
+        {
+            var sheet = new AmbSheet { AmbNumber = dentist.CurrentAmbNumber.MoveToNextValue() };
+            sheet.Save();
+            return sheet.AmbSheetId;
+        }
+
+        private static void SavedVisit(Patient patient, Dentist dentist, DateTime day, int ambSheetId, params Manipulation[] manipulations)
+        {
+            var visit = new Assignment { PatientId = patient.PatientId, DentistId = dentist.DentistId, Date = day, Hour = 10, Status = AppointmentStatus.Completed, AmbSheetId = ambSheetId };
+            visit.Save();
+            foreach (var manipulation in manipulations)
+            {
+                visit.AddManipulation(new AppointmentManipulation(manipulation, null, visit) { Teeth = "36" });
+            }
+            visit.Save();
+        }
+
+        /// <summary>
+        /// The lines the report viewer shows.
+        /// </summary>
+        private static string[] ReportText(Form form)
+        {
+            return Lines(Field<Microsoft.Reporting.WinForms.ReportViewer>(form, "reportViewer").Controls.OfType<TextBox>().Single().Text);
+        }
+
+        private static string[] Lines(string text)
+        {
+            return text.Split('\n').Select(line => line.TrimEnd('\r')).ToArray();
+        }
+
+        private static T Shown<T>(T form) where T : Form
+        {
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        private static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+        }
+
+        private static void Invoke(object form, string handler)
+        {
+            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty });
+        }
+
+        /// <summary>
+        /// Runs drive on the next form of type T once it is shown (a dialog runs its own message
+        /// loop, which fires the timer).
+        /// </summary>
+        private static void WhenShown<T>(Action<T> drive, Func<T, bool> which = null) where T : Form
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 20 };
+            timers.Add(timer);
+            timer.Tick += delegate
+            {
+                var form = Application.OpenForms.OfType<T>().LastOrDefault(f => f.Visible && (which == null || which(f)));
+                if (form == null)
+                {
+                    return;
+                }
+                timer.Stop();
+                timer.Dispose();
+                drive(form);
+            };
+            timer.Start();
+        }
+
+        /// <summary>
+        /// Presses the given button of the next message box.
+        /// </summary>
+        private static void Answer(string button)
+        {
+            WhenShown<Form>(box => box.Controls.OfType<Button>().Single(b => b.Text.Replace("&", string.Empty) == button).PerformClick(),
+                box => box.GetType().Name == "MessageBoxForm");
+        }
+    }
+}
