@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
@@ -23,7 +24,7 @@ namespace SelmeNia.Tests
         private readonly CultureInfo culture = Thread.CurrentThread.CurrentCulture;
         private readonly string patientRoot = ApplicationConfiguration.SystemSettings["patientRoot"];
         private readonly string currentDirectory = Environment.CurrentDirectory;
-        private static readonly System.Collections.Generic.List<System.Windows.Forms.Timer> timers = new System.Collections.Generic.List<System.Windows.Forms.Timer>();
+        private static readonly List<System.Windows.Forms.Timer> timers = new List<System.Windows.Forms.Timer>();
 
         public HealthInsuranceJobsTests()
         {
