@@ -53,9 +53,6 @@ namespace SelmeNia
             certStore.Open(OpenFlags.ReadOnly);
             DisplayCertificates(certStore.Certificates);
             certStore.Close();
-
-            if (this.certificateList.Items.Count == 0)
-                this.chooseCertificateLabel.Text = "На този компютър не са намерени сертификати (електронни подписи)";
         }
 
         private void DisplayCertificates(X509Certificate2Collection certificates)
