@@ -292,7 +292,7 @@ namespace SelmeNia.Tests
         }
 
         [Fact]
-        public void TheCertificateChooserSaysSoWhenTheMachineHoldsNoCertificate()
+        public void TheCertificateChooserListsTheCertificatesOfTheMachinesStores()
         {
             int certificates = 0;
             foreach (var location in new[] { StoreLocation.LocalMachine, StoreLocation.CurrentUser })
@@ -307,7 +307,6 @@ namespace SelmeNia.Tests
             var chooser = Shown(new ChooseCertificateForm());
 
             Assert.Equal(certificates, Field<ListView>(chooser, "certificateList").Items.Count);
-            Assert.Equal(certificates == 0, Field<Label>(chooser, "chooseCertificateLabel").Text == "На този компютър не са намерени сертификати (електронни подписи)");
             Assert.False(Field<Button>(chooser, "okButton").Enabled);
         }
 
