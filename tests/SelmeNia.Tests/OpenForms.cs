@@ -14,17 +14,30 @@ namespace SelmeNia.Tests
         /// <summary>Runs open, which shows a modal T; returns read of that form, then closes it.</summary>
         public static string ReadModal<T>(Action open, Func<T, string> read) where T : Form
         {
-            return ReadModal(open, f => f is T, f => read((T)f));
+            return ReadModal(open, f => f is T, f => read((T)f), true);
+        }
+
+        /// <summary>Runs open, which shows a modal T; answer fills it in and closes it (by its OK button).</summary>
+        public static void AnswerModal<T>(Action open, Action<T> answer) where T : Form
+        {
+            ReadModal(open, f => f is T, f => { answer((T)f); return null; }, false);
+        }
+
+        /// <summary>Runs open, which shows a message box; answers it with the given button.</summary>
+        public static void AnswerMessageBox(Action open, DialogResult answer)
+        {
+            ReadModal(open, f => f.GetType().Name == "MessageBoxForm", f => { f.DialogResult = answer; return null; }, false);
         }
 
         /// <summary>Runs open, which shows a message box; returns its text. (Mono's message box is a Form.)</summary>
         public static string ReadMessageBox(Action open)
         {
             return ReadModal(open, f => f.GetType().Name == "MessageBoxForm",
-                f => (string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
+                f => (string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f), true);
         }
 
-        private static string ReadModal(Action open, Func<Form, bool> match, Func<Form, string> read)
+        /// <summary>Without close, read itself closes the form; on a failure it is closed anyway.</summary>
+        private static string ReadModal(Action open, Func<Form, bool> match, Func<Form, string> read, bool close)
         {
             string result = null;
             Exception failure = null;
@@ -38,8 +51,9 @@ namespace SelmeNia.Tests
                     timer.Stop();
                     // A failure here must not reach the modal loop, which would show it in a dialog.
                     try { result = read(form); }
-                    catch (Exception e) { failure = e; }
-                    form.Close();
+                    catch (Exception e) { failure = e; close = true; }
+                    if (close)
+                        form.Close();
                 };
                 timer.Start();
                 open();

@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.IO;
 using System.Reflection;
 using BusinessObjects;
@@ -38,6 +39,9 @@ namespace SelmeNia.Tests
 
         public void Dispose()
         {
+            // The program's table caches (static, made by its main form) hold this database's rows
+            // and a connection to it; the next test must not find them.
+            Private<ArrayList>(SmallCacheHolder.Instance, "caches").Clear();
             Directory.Delete(Folder, true);
         }
     }
