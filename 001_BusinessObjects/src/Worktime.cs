@@ -188,8 +188,8 @@ namespace BusinessObjects
             }
 
             int dayIndex = GetDayIndexPrivate(date);
-            // A match at position zero is not counted, since only indexes above zero mean rest.
-            if (this.RestDayString.IndexOf(dayIndex.ToString()) > 0)
+            // The rest days are stored as day numbers 1 (Monday) to 7 (Sunday), one above dayIndex.
+            if (this.RestDayString.IndexOf((dayIndex + 1).ToString()) >= 0)
             {
                 return false;
             }
