@@ -184,7 +184,8 @@ namespace SystemService
 
         /// <summary>
         /// Column -> value of every mapped property but the identity ones. Text is stored the way
-        /// BusinessObject.InitializeFromDataRow reads it back: a double quote as &amp;kav;.
+        /// BusinessObject.InitializeFromDataRow reads it back: a double quote as &amp;kav;, and no
+        /// text as an empty string, never NULL, since the readers cast text columns to string.
         /// </summary>
         private static Dictionary<string, object> GetWritableColumns(object businessObject)
         {
@@ -197,9 +198,9 @@ namespace SystemService
                     continue;
                 }
                 object value = property.GetValue(businessObject, null);
-                if (value is string)
+                if (property.PropertyType == typeof(string))
                 {
-                    value = ((string)value).Replace("\"", "&kav;");
+                    value = ((string)value ?? String.Empty).Replace("\"", "&kav;");
                 }
                 columns[String.IsNullOrEmpty(descriptor.Field) ? property.Name : descriptor.Field] = value;
             }
