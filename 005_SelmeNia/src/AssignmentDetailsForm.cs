@@ -873,8 +873,9 @@ namespace SelmeNia
                 totalDuration += 5 - remainder;
             }
             // The combo holds boxed ints, so the match is by value. A total above 360 that was not
-            // appended has no item to select.
-            this.lengthCombo.SelectedItem = totalDuration;
+            // appended has no item to select, and the selection then stays as it was (Mono would
+            // clear it, and the cleared combo would store a length of -1).
+            if (this.lengthCombo.Items.Contains(totalDuration)) this.lengthCombo.SelectedItem = totalDuration;
         }
 
 
