@@ -336,6 +336,7 @@ namespace SelmeNia
             nextMonthCalendar.SelectionStart = new DateTime(SelectedDate.Year, SelectedDate.Month, 1).AddMonths(1);
             nextMonthCalendar.SelectionEnd = nextMonthCalendar.SelectionStart;
             SubscribeCalendarHandlers();
+            scheduleList.StartDate = SelectedDate;
             LoadRemarks();
             // On a non-working day the working band becomes 0:00–0:00. In day mode the view then
             // starts at hour 0.
