@@ -387,8 +387,8 @@ namespace SelmeNia
 
         /// <summary>
         /// Returns the row whose Time equals time. If there is none, it returns null and sets
-        /// insertAt to one past the last earlier row. On an empty list afterIndex is 0 and insertAt
-        /// is 1, which the caller turns into an Add.
+        /// insertAt to one past the last earlier row. With no earlier row afterIndex is -1 and
+        /// insertAt is 0, which on an empty list the caller turns into an Add.
         /// </summary>
         private ListViewItem GetListItem(double time, out int insertAt)
         {
@@ -406,7 +406,7 @@ namespace SelmeNia
                               select item).Select<ListViewItem, int>(delegate(ListViewItem item)
                               {
                                   return item.Index;
-                              }).LastOrDefault<int>();
+                              }).DefaultIfEmpty(-1).Last<int>();
             insertAt = afterIndex + 1;
             return null;
         }
@@ -560,9 +560,9 @@ namespace SelmeNia
 
         private void outLookStyleButton_Click(object sender, EventArgs e)
         {
-            // Stores the choice as the string "True" so the calendar-style view is used next time.
+            // Stores the choice as the string "False" so the calendar-style view is used next time.
             // This form stays hidden while the other is modal and closes once it returns.
-            SystemService.ApplicationConfiguration.SystemSettings["useStandardSchedule"] = true.ToString();
+            SystemService.ApplicationConfiguration.SystemSettings["useStandardSchedule"] = false.ToString();
             ScheduleFormEx schedule = new ScheduleFormEx(this.dentist);
             schedule.SelectedDate = this.SelectedDate;
             schedule.DisplayWeekSchedule();
