@@ -15,7 +15,7 @@ namespace SelmeNia.Tests
     /// the way MainForm starts them; a dialog a form opens with ShowDialog is driven from inside
     /// that ShowDialog.
     /// </summary>
-    public class VisitJobsTests : TestDatabase
+    public class VisitJobsTests : TestDatabase, IDisposable
     {
         public VisitJobsTests()
         {
@@ -25,6 +25,18 @@ namespace SelmeNia.Tests
             ApplicationConfiguration.SystemSettings["useStandardSchedule"] = "False";
             ApplicationConfiguration.SystemSettings["applyDurationToAppointment"] = "True";
             ApplicationConfiguration.SystemSettings["userFee"] = "2.90";
+        }
+
+        /// <summary>
+        /// Closes the forms a test left open, so no later test finds them.
+        /// </summary>
+        public new void Dispose()
+        {
+            foreach (var form in Application.OpenForms.Cast<Form>().ToList())
+            {
+                form.Dispose();
+            }
+            base.Dispose();
         }
 
         [Fact]
@@ -430,10 +442,11 @@ namespace SelmeNia.Tests
         /// </summary>
         private static void WhenShown<T>(Action<T> drive, Func<T, bool> which = null) where T : Form
         {
+            var before = Application.OpenForms.Cast<Form>().ToList();
             var timer = new Timer { Interval = 20 };
             timer.Tick += delegate
             {
-                var form = Application.OpenForms.OfType<T>().LastOrDefault(f => f.Visible && (which == null || which(f)));
+                var form = Application.OpenForms.OfType<T>().LastOrDefault(f => f.Visible && !before.Contains(f) && (which == null || which(f)));
                 if (form == null)
                 {
                     return;
