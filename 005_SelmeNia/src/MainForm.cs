@@ -31,6 +31,8 @@ namespace SelmeNia
     public MainForm()
     {
       InitializeComponent();
+      // The designer hides the calculator's menu item, and nothing else would show it.
+      calculatorItem.Visible = true;
       // Instance is set before the database steps below, so code run from them already sees this
       // form through Instance.
       Instance = this;
