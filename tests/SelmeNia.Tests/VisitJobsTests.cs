@@ -36,8 +36,15 @@ namespace SelmeNia.Tests
             {
                 form.Dispose();
             }
+            // MainForm registers the program's caches and sets the thread's culture; neither may
+            // reach the next test.
+            ((System.Collections.ArrayList)typeof(SmallCacheHolder).GetField("caches", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(SmallCacheHolder.Instance)).Clear();
+            System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+            System.Threading.Thread.CurrentThread.CurrentUICulture = culture;
             base.Dispose();
         }
+
+        private readonly System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
 
         [Fact]
         public void DentistIsAddedWithWorktimeAndHIDetailsAndTheLicenceCheckStaysInForce()
@@ -233,24 +240,37 @@ namespace SelmeNia.Tests
         }
 
         [Fact]
-        public void CalculatorGivesTheBoltonAndTonnRatiosAndAboutCloses()
+        public void CalculatorAndAboutOpenFromMainFormsSettingsMenu()
         {
-            // As the settings menu's "Индекс Калкулатор...".
-            var calculator = Shown(new CalculatorForm());
-            Find<TextBox>(calculator, "maxilaText").Text = "10\t7\t7\t8\t7\t9\t9\t7\t8\t7\t7\t10";
-            Find<TextBox>(calculator, "mandibulaText").Text = "11\t7\t7\t7\t6\t5\t5\t6\t7\t7\t7\t11";
-            Find<TextBox>(calculator, "maxillaBaseText").Text = "40";
-            Find<TextBox>(calculator, "mandibleBaseText").Text = "38,5";
-            Find<Button>(calculator, "goButton").PerformClick();
-            Assert.Equal(36.0 / 48 * 100, double.Parse(Find<TextBox>(calculator, "bolton6Text").Text), 6);
-            Assert.Equal(86.0 / 96 * 100, double.Parse(Find<TextBox>(calculator, "bolton12Text").Text), 6);
-            Assert.Equal(22.0 / 32 * 100, double.Parse(Find<TextBox>(calculator, "tonnText").Text), 6);
-            Assert.Equal(38.5 / 86 * 100, double.Parse(Find<TextBox>(calculator, "mandibleQText").Text), 6);
+            SavedDentist();
+            var main = Shown(new MainForm());
+            var settings = (ToolStripDropDownItem)Find<ToolStrip>(main, "mainToolStrip").Items["miscMenu"];
+            var results = new string[4];
+            WhenShown<CalculatorForm>(calculator =>
+            {
+                Find<TextBox>(calculator, "maxilaText").Text = "10\t7\t7\t8\t7\t9\t9\t7\t8\t7\t7\t10";
+                Find<TextBox>(calculator, "mandibulaText").Text = "11\t7\t7\t7\t6\t5\t5\t6\t7\t7\t7\t11";
+                Find<TextBox>(calculator, "maxillaBaseText").Text = "40";
+                Find<TextBox>(calculator, "mandibleBaseText").Text = "38,5";
+                Find<Button>(calculator, "goButton").PerformClick();
+                results = new[] { "bolton6Text", "bolton12Text", "tonnText", "mandibleQText" }.Select(n => Find<TextBox>(calculator, n).Text).ToArray();
+                calculator.Close();
+            });
+            Assert.True(settings.DropDownItems["calculatorItem"].Available);
+            settings.DropDownItems["calculatorItem"].PerformClick();
+            Assert.Equal(36.0 / 48 * 100, double.Parse(results[0]), 6);
+            Assert.Equal(86.0 / 96 * 100, double.Parse(results[1]), 6);
+            Assert.Equal(22.0 / 32 * 100, double.Parse(results[2]), 6);
+            Assert.Equal(38.5 / 86 * 100, double.Parse(results[3]), 6);
 
-            // As the settings menu's "Относно...".
-            var about = Shown(new AboutForm());
-            Find<Button>(about, "okButton").PerformClick();
-            Assert.Equal(DialogResult.OK, about.DialogResult);
+            var aboutResult = DialogResult.None;
+            WhenShown<AboutForm>(about =>
+            {
+                Find<Button>(about, "okButton").PerformClick();
+                aboutResult = about.DialogResult;
+            });
+            settings.DropDownItems["aboutMenuItem"].PerformClick();
+            Assert.Equal(DialogResult.OK, aboutResult);
         }
 
         [Fact]
