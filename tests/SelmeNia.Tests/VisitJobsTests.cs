@@ -25,6 +25,7 @@ namespace SelmeNia.Tests
             ApplicationConfiguration.SystemSettings["useStandardSchedule"] = "False";
             ApplicationConfiguration.SystemSettings["applyDurationToAppointment"] = "True";
             ApplicationConfiguration.SystemSettings["userFee"] = "2.90";
+            ApplicationConfiguration.SystemSettings["patientRoot"] = Folder;
         }
 
         /// <summary>
