@@ -245,7 +245,7 @@ namespace SelmeNia
 
     private bool CanDeleteDentist(Dentist dentist)
     {
-      return true;
+      return ServiceFactory.Instance.SystemService.Find<Assignment>(new Constraint(new Expression("DentistId", "=", dentist.DentistId))).Count == 0;
     }
 
     private void dentistItem_Click(object sender, EventArgs e)
@@ -516,6 +516,12 @@ namespace SelmeNia
 
     private void recentAnalysisButton_MouseDown(object sender, MouseEventArgs e)
     {
+      var menu = new ContextMenu();
+      foreach (var analysis in RecentAnalysisList)
+      {
+        menu.MenuItems.Add(new MenuItem(analysis.ToString(), analysisItemClick) { Tag = analysis });
+      }
+      menu.Show(workPanel, new System.Drawing.Point(recentAnalysisButton.Left + recentAnalysisButton.Width, recentAnalysisButton.Top));
     }
 
     private void analysisItemClick(object sender, EventArgs e)

@@ -1,5 +1,7 @@
 using System;
+using System.Collections;
 using System.IO;
+using System.Reflection;
 using BusinessObjects;
 using SystemService;
 using Xunit;
@@ -27,8 +29,19 @@ namespace SelmeNia.Tests
 
         protected string ConnectionString { get; private set; }
 
+        /// <summary>
+        /// A private field of a form, such as one of its controls.
+        /// </summary>
+        protected static T Private<T>(object owner, string field)
+        {
+            return (T)owner.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+        }
+
         public void Dispose()
         {
+            // The program's table caches (static, made by its main form) hold this database's rows
+            // and a connection to it; the next test must not find them.
+            Private<ArrayList>(SmallCacheHolder.Instance, "caches").Clear();
             Directory.Delete(Folder, true);
         }
     }
