@@ -37,9 +37,7 @@ namespace SelmeNia.Tests
             {
                 form.Dispose();
             }
-            // MainForm registers the program's caches and sets the thread's culture; neither may
-            // reach the next test.
-            ((System.Collections.ArrayList)typeof(SmallCacheHolder).GetField("caches", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(SmallCacheHolder.Instance)).Clear();
+            // MainForm sets the thread's culture, which must not reach the next test.
             System.Threading.Thread.CurrentThread.CurrentCulture = culture;
             System.Threading.Thread.CurrentThread.CurrentUICulture = culture;
             base.Dispose();
@@ -291,17 +289,23 @@ namespace SelmeNia.Tests
         }
 
         [Fact]
-        public void APatientAddedWithoutARemarkIsFoundBySearchPatientForm()
+        public void APatientStoredWithoutARemarkIsPickedThroughTheVisitsSearch()
         {
-            // As AssignmentDetailsForm's "Търсене..." after a patient was added with no remark.
             var patient = new Patient { FirstName = "Мария", LastName = "Петрова", EGN = "8001011234" };
             ServiceFactory.Instance.SystemService.Add(patient);
-            var search = Shown(new SearchPatientForm(true, "800101"));
+            var form = Shown(new AssignmentDetailsForm(new Assignment { DentistId = SavedDentist().DentistId, Manipulation = "Преглед" }));
+            Find<TextBox>(form, "egnQuickSearchText").Text = "800101";
 
-            Find<Button>(search, "searchButton").PerformClick();
+            // "Търсене..." hands the typed civil id to SearchPatientForm, which lists the patient.
+            WhenShown<SearchPatientForm>(search =>
+            {
+                Find<Button>(search, "searchButton").PerformClick();
+                Find<ListView>(search, "resultList").Items[0].Selected = true;
+                Invoke(search, "resultList_DoubleClick");
+            });
+            Find<Button>(form, "choosePatientButton").PerformClick();
 
-            var row = Find<ListView>(search, "resultList").Items.Cast<ListViewItem>().Single();
-            Assert.Equal("Мария  Петрова", row.SubItems[1].Text);
+            Assert.StartsWith("Мария  Петрова, 8001011234", Find<TextBox>(form, "patientText").Text);
         }
 
         [Fact]
@@ -319,7 +323,7 @@ namespace SelmeNia.Tests
             Find<ListView>(form, "manipulationsList").Items[0].Selected = true;
             WhenShown<AppointmentManipulationsForm>(m => Find<Button>(m, "okButton").PerformClick());
             Find<Button>(form, "editManipulationButton").PerformClick();
-            Find<Button>(form, "saveButton").PerformClick();
+            Find<Button>(form, "saveAndExitButton").PerformClick();
 
             Assert.Equal(44, ServiceFactory.Instance.SystemService.Find<Assignment>().Single().AssignmentLength);
         }
