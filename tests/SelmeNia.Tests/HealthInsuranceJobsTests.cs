@@ -177,8 +177,10 @@ namespace SelmeNia.Tests
             Field<TextBox>(letters, "mddCode11Text").Text = "K02";
             Field<TextBox>(letters, "mddCode12Text").Text = "1";
             Field<TextBox>(letters, "codeSIDPDental1Label").Text = "61";
+            Letter3Screen shownForm3 = null;
             WhenShown<Letter3Screen>(form3 =>
             {
+                shownForm3 = form3;
                 Field<TextBox>(form3, "letterNumberText").Text = "31";
                 Field<TextBox>(form3, "codeSIDPText").Text = "64";
                 Field<CheckedListBox>(form3, "typeListBox").SetItemChecked(0, true);
@@ -187,6 +189,8 @@ namespace SelmeNia.Tests
             });
             // The item "Бланка 3 / 3А" of the menu the enter button opens.
             Invoke(letters, "menuItem_Click");
+            // The letters form leaves the closed dialog to the finalizer, which Mono's drawing library fails in.
+            shownForm3.Dispose();
             Assert.Equal("31", Field<TextBox>(letters, "letterNumberText").Text);
             Field<Button>(letters, "okButton").PerformClick();
 

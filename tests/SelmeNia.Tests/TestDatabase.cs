@@ -24,6 +24,7 @@ namespace SelmeNia.Tests
             ConnectionString = "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + Path.Combine(Folder, "test.mdb");
             ApplicationConfiguration.SystemSettings["connectionString"] = ConnectionString;
             ApplicationConfiguration.SystemSettings["defaultAge"] = "30";
+            ApplicationConfiguration.PatientDefaultDocuments.Clear();
             new TableManager(ConnectionString).EnsureDBSchema(typeof(OrthoAnalysisBusinessObjects.Analysis).Assembly);
         }
 
