@@ -90,24 +90,29 @@ namespace SystemService
             }
 
             string key = sql.ToString();
-            DataTable table = cached ? Cache.Instance.Get(type, key) : null;
-            if (table == null)
+            DataTable table;
+            if (!cached)
             {
-                table = Query(key);
-                if (cached)
+                table = Query(key, MaxRecordCount);
+            }
+            else
+            {
+                DataTable all = Cache.Instance.Get(type, key);
+                if (all == null)
                 {
-                    Cache.Instance.Put(type, key, table);
+                    all = Query(key, int.MaxValue);
+                    Cache.Instance.Put(type, key, all);
+                }
+
+                // Each caller gets rows of its own from the cache, capped at MaxRecordCount.
+                table = all.Clone();
+                foreach (DataRow row in all.Rows.Cast<DataRow>().Take(MaxRecordCount))
+                {
+                    table.ImportRow(row);
                 }
             }
-
-            // Each caller gets rows of its own, capped at MaxRecordCount.
-            var copy = table.Clone();
-            foreach (DataRow row in table.Rows.Cast<DataRow>().Take(MaxRecordCount))
-            {
-                copy.ImportRow(row);
-            }
             var ds = new DataSet();
-            ds.Tables.Add(copy);
+            ds.Tables.Add(table);
             return ds;
         }
 
@@ -166,7 +171,7 @@ namespace SystemService
 
         public DataTable ExecuteSelectSQL(string sql)
         {
-            return Query(sql);
+            return Query(sql, int.MaxValue);
         }
 
         #region mapping
@@ -220,13 +225,13 @@ namespace SystemService
 
         #region database
 
-        private DataTable Query(string sql)
+        private DataTable Query(string sql, int maxRecords)
         {
             using (var connection = new OleDbConnection(connectionString))
             {
                 connection.Open();
                 var table = new DataTable();
-                new OleDbDataAdapter(new OleDbCommand(sql, connection)).Fill(table);
+                new OleDbDataAdapter(new OleDbCommand(sql, connection)).Fill(0, maxRecords, table);
                 return table;
             }
         }

@@ -342,11 +342,6 @@ namespace System.Data.OleDb
 
         public OleDbCommand SelectCommand { get; set; }
 
-        public int Fill(DataTable dataTable)
-        {
-            return SelectCommand.Fill(dataTable, 0, int.MaxValue, false);
-        }
-
         public int Fill(int startRecord, int maxRecords, params DataTable[] dataTables)
         {
             return SelectCommand.Fill(dataTables[0], startRecord, maxRecords, false);
