@@ -21,7 +21,6 @@ namespace SelmeNia.Tests
     /// </summary>
     public class HealthInsuranceJobsTests : TestDatabase, IDisposable
     {
-        private readonly CultureInfo culture = Thread.CurrentThread.CurrentCulture;
         private readonly string patientRoot = ApplicationConfiguration.SystemSettings["patientRoot"];
         private readonly string currentDirectory = Environment.CurrentDirectory;
         private static readonly List<System.Windows.Forms.Timer> timers = new List<System.Windows.Forms.Timer>();
@@ -53,14 +52,8 @@ namespace SelmeNia.Tests
         {
             timers.ForEach(timer => timer.Dispose());
             timers.Clear();
-            foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
-            {
-                form.Dispose();
-            }
-            SmallCaches.Clear();
             ApplicationConfiguration.PatientDefaultDocuments.Remove("consent");
             ApplicationConfiguration.SystemSettings["patientRoot"] = patientRoot;
-            Thread.CurrentThread.CurrentCulture = culture;
             Environment.CurrentDirectory = currentDirectory;
             base.Dispose();
         }
@@ -76,21 +69,21 @@ namespace SelmeNia.Tests
 
             // "Нов Амбулаторен Лист..." of MainForm: the month's sheet of the patient found by civil id.
             var wizard = Shown(new NewAmbSheetWizardForm(null));
-            Field<Button>(wizard, "step1OkButton").PerformClick();
-            var egn = Field<TextBox>(wizard, "egnQuickSearchText");
+            Private<Button>(wizard, "step1OkButton").PerformClick();
+            var egn = Private<TextBox>(wizard, "egnQuickSearchText");
             egn.Text = "800101";
             egn.Modified = true;
             Invoke(wizard, "egnQuickSearchText_Validated");
-            Field<Button>(wizard, "step2OkButton").PerformClick();
-            Assert.Equal("Редактиране на амбулаторния лист", Field<Button>(wizard, "step3OkButton").Text);
+            Private<Button>(wizard, "step2OkButton").PerformClick();
+            Assert.Equal("Редактиране на амбулаторния лист", Private<Button>(wizard, "step3OkButton").Text);
             string[] printed = null;
             WhenShown<AmbSheetBlankForm>(blank =>
             {
-                Field<Button>(blank, "okButton").PerformClick();
+                Private<Button>(blank, "okButton").PerformClick();
                 printed = ReportText(Application.OpenForms.OfType<ReportsForm>().Single());
                 blank.Close();
             });
-            Field<Button>(wizard, "step3OkButton").PerformClick();
+            Private<Button>(wizard, "step3OkButton").PerformClick();
             Assert.Equal(DialogResult.OK, wizard.DialogResult);
             Assert.Contains("AmbListtNumber: 1", printed);
             Assert.Contains("F1MCode: 1    0    1", printed);
@@ -99,18 +92,18 @@ namespace SelmeNia.Tests
             // "Амбулаторни листове...": the month's sheets, one of them viewed, renumbered from 100
             // (and 100 made the current number), then deleted.
             var lists = Shown(new AmbListsForm());
-            Field<DateTimePicker>(lists, "fromDatePicker").Value = day;
-            Field<DateTimePicker>(lists, "toDatePicker").Value = day.AddMonths(1).AddDays(-1);
-            Field<Button>(lists, "showButton").PerformClick();
-            var rows = Field<ListView>(lists, "listsList");
+            Private<DateTimePicker>(lists, "fromDatePicker").Value = day;
+            Private<DateTimePicker>(lists, "toDatePicker").Value = day.AddMonths(1).AddDays(-1);
+            Private<Button>(lists, "showButton").PerformClick();
+            var rows = Private<ListView>(lists, "listsList");
             Assert.Equal("000001", rows.Items[0].Text);
             rows.Items[0].Selected = true;
             string viewed = null;
-            WhenShown<AmbSheetBlankForm>(blank => { viewed = Field<TextBox>(blank, "ambNumberText").Text; blank.Close(); });
+            WhenShown<AmbSheetBlankForm>(blank => { viewed = Private<TextBox>(blank, "ambNumberText").Text; blank.Close(); });
             Invoke(lists, "viewListItem_Click");
             Assert.Equal("1", viewed);
 
-            WhenShown<AmbListRenumberForm>(renumber => { renumber.StartNumber = 100; Field<Button>(renumber, "okButton").PerformClick(); });
+            WhenShown<AmbListRenumberForm>(renumber => { renumber.StartNumber = 100; Private<Button>(renumber, "okButton").PerformClick(); });
             Answer("Yes");
             Invoke(lists, "renumberAmbListItem_Click");
             Assert.Equal("000100", rows.Items[0].Text);
@@ -141,20 +134,20 @@ namespace SelmeNia.Tests
             SavedVisit(patient, dentist, month.AddYears(-1), sheet, catalogue[3]);
 
             var history = Shown(new HealthInsuranceHistoryForm(patient, month));
-            var work = Field<ListView>(history, "hiManipulationsList").Items.Cast<ListViewItem>().ToList();
+            var work = Private<ListView>(history, "hiManipulationsList").Items.Cast<ListViewItem>().ToList();
             Assert.Equal(5, work.Count);
             Assert.Equal(4, work.Count(i => i.BackColor == System.Drawing.Color.Yellow));
             Assert.Equal("д-р Петър Иванов", work[0].SubItems[1].Text);
 
             // As HIReportControllerForm starts it for the dentist and the month.
             var select = Shown(new HIReportSelectManipulationsForm(dentist, month, month.AddMonths(1).AddDays(-1)));
-            var chosen = Field<ListView>(select, "manipulationsList");
+            var chosen = Private<ListView>(select, "manipulationsList");
             Assert.Equal(3, chosen.CheckedItems.Count);
-            Field<Button>(select, "advancedButton").PerformClick();
-            Field<CheckedListBox>(select, "dentistCheckList").SetItemChecked(0, true);
-            Field<Button>(select, "refreshButton").PerformClick();
+            Private<Button>(select, "advancedButton").PerformClick();
+            Private<CheckedListBox>(select, "dentistCheckList").SetItemChecked(0, true);
+            Private<Button>(select, "refreshButton").PerformClick();
             Assert.Equal(4, chosen.CheckedItems.Count);
-            Field<Button>(select, "okButton").PerformClick();
+            Private<Button>(select, "okButton").PerformClick();
 
             var report = ReportText(Application.OpenForms.OfType<HIReportShowForm>().Single());
             Assert.Contains("Code10112Count: 2", report);
@@ -173,26 +166,26 @@ namespace SelmeNia.Tests
 
             // "Направления..." of the sheet blank.
             var letters = Shown(new LettersForm(dentist, sheet, patient));
-            Field<TextBox>(letters, "mddLetterNumber").Text = "21";
-            Field<TextBox>(letters, "mddCode11Text").Text = "K02";
-            Field<TextBox>(letters, "mddCode12Text").Text = "1";
-            Field<TextBox>(letters, "codeSIDPDental1Label").Text = "61";
+            Private<TextBox>(letters, "mddLetterNumber").Text = "21";
+            Private<TextBox>(letters, "mddCode11Text").Text = "K02";
+            Private<TextBox>(letters, "mddCode12Text").Text = "1";
+            Private<TextBox>(letters, "codeSIDPDental1Label").Text = "61";
             Letter3Screen shownForm3 = null;
             WhenShown<Letter3Screen>(form3 =>
             {
                 shownForm3 = form3;
-                Field<TextBox>(form3, "letterNumberText").Text = "31";
-                Field<TextBox>(form3, "codeSIDPText").Text = "64";
-                Field<CheckedListBox>(form3, "typeListBox").SetItemChecked(0, true);
+                Private<TextBox>(form3, "letterNumberText").Text = "31";
+                Private<TextBox>(form3, "codeSIDPText").Text = "64";
+                Private<CheckedListBox>(form3, "typeListBox").SetItemChecked(0, true);
                 Answer("Yes");
-                Field<Button>(form3, "okButton").PerformClick();
+                Private<Button>(form3, "okButton").PerformClick();
             });
             // The item "Бланка 3 / 3А" of the menu the enter button opens.
             Invoke(letters, "menuItem_Click");
             // The letters form leaves the closed dialog to the finalizer, which Mono's drawing library fails in.
             shownForm3.Dispose();
-            Assert.Equal("31", Field<TextBox>(letters, "letterNumberText").Text);
-            Field<Button>(letters, "okButton").PerformClick();
+            Assert.Equal("31", Private<TextBox>(letters, "letterNumberText").Text);
+            Private<Button>(letters, "okButton").PerformClick();
 
             var service = ServiceFactory.Instance.SystemService;
             var mdd = service.Find<LetterMDD>().Single();
@@ -218,14 +211,14 @@ namespace SelmeNia.Tests
 
             // "Пациенти" -> "Търсене..." of MainForm.
             var search = Shown(new SearchPatientForm(false));
-            Field<TextBox>(search, "egnText").Text = "800";
-            Field<Button>(search, "searchButton").PerformClick();
-            var found = Field<ListView>(search, "resultList");
+            Private<TextBox>(search, "egnText").Text = "800";
+            Private<Button>(search, "searchButton").PerformClick();
+            var found = Private<ListView>(search, "resultList");
             Assert.Equal(new[] { "Мария Георгиева Илиева" }, found.Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text));
 
             found.Items[0].Selected = true;
             Assignment newVisit = null;
-            WhenShown<AssignmentDetailsForm>(visit => { newVisit = Field<Assignment>(visit, "assignment"); visit.Close(); });
+            WhenShown<AssignmentDetailsForm>(visit => { newVisit = Private<Assignment>(visit, "assignment"); visit.Close(); });
             Invoke(search, "newAppointmentToolStripMenuItem_Click");
             Assert.Equal(maria.PatientId, newVisit.PatientId);
             Assert.Equal("Преглед", newVisit.Manipulation);
@@ -245,13 +238,13 @@ namespace SelmeNia.Tests
             SavedPatient("Мария", "8001011234");
 
             var wizard = Shown(new NewAmbSheetWizardForm(null));
-            Field<Button>(wizard, "step1OkButton").PerformClick();
-            var egn = Field<TextBox>(wizard, "egnQuickSearchText");
+            Private<Button>(wizard, "step1OkButton").PerformClick();
+            var egn = Private<TextBox>(wizard, "egnQuickSearchText");
             egn.Text = "8001011234";
             egn.Modified = true;
             Invoke(wizard, "egnQuickSearchText_Validated");
 
-            Assert.Equal("Мария Георгиева Илиева, 8001011234", Field<TextBox>(wizard, "patientText").Lines[0]);
+            Assert.Equal("Мария Георгиева Илиева, 8001011234", Private<TextBox>(wizard, "patientText").Lines[0]);
         }
 
         [Fact]
@@ -259,15 +252,15 @@ namespace SelmeNia.Tests
         {
             // "Търсене..." of the new-sheet wizard, the patient not found, so added from there.
             var search = Shown(new SearchPatientForm(true, string.Empty));
-            Field<TextBox>(search, "firstNameText").Text = "Нов";
-            Field<TextBox>(search, "lastNameText").Text = "Пациент";
+            Private<TextBox>(search, "firstNameText").Text = "Нов";
+            Private<TextBox>(search, "lastNameText").Text = "Пациент";
             WhenShown<AddPatientForm>(add =>
             {
-                Field<TextBox>(add, "civilIdText").Text = "8503031234";
+                Private<TextBox>(add, "civilIdText").Text = "8503031234";
                 add.ValidateChildren();
-                Field<Button>(add, "okButton").PerformClick();
+                Private<Button>(add, "okButton").PerformClick();
             });
-            Field<Button>(search, "newPatientButton").PerformClick();
+            Private<Button>(search, "newPatientButton").PerformClick();
 
             Assert.Equal(DialogResult.OK, search.DialogResult);
             var added = ServiceFactory.Instance.SystemService.Find<Patient>().Single();
@@ -284,11 +277,11 @@ namespace SelmeNia.Tests
             // "Пациенти" -> "Добавяне..." of MainForm; an even ninth digit is a man's.
             var patient = new Patient();
             var add = Shown(new AddPatientForm(patient));
-            Field<TextBox>(add, "firstNameText").Text = "Георги";
-            Field<TextBox>(add, "lastNameText").Text = "Георгиев";
-            Field<TextBox>(add, "civilIdText").Text = "8001011224";
+            Private<TextBox>(add, "firstNameText").Text = "Георги";
+            Private<TextBox>(add, "lastNameText").Text = "Георгиев";
+            Private<TextBox>(add, "civilIdText").Text = "8001011224";
             add.ValidateChildren();
-            Field<Button>(add, "okButton").PerformClick();
+            Private<Button>(add, "okButton").PerformClick();
 
             Assert.Equal(DialogResult.OK, add.DialogResult);
             Assert.Equal(new DateTime(1980, 1, 1), patient.DateOfBirth);
@@ -310,13 +303,8 @@ namespace SelmeNia.Tests
             // "Подписване..." of DigitalSignerForm.
             var chooser = Shown(new ChooseCertificateForm());
 
-            Assert.Equal(certificates, Field<ListView>(chooser, "certificateList").Items.Count);
-            Assert.False(Field<Button>(chooser, "okButton").Enabled);
-        }
-
-        private static ArrayList SmallCaches
-        {
-            get { return (ArrayList)typeof(SmallCacheHolder).GetField("caches", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(SmallCacheHolder.Instance); }
+            Assert.Equal(certificates, Private<ListView>(chooser, "certificateList").Items.Count);
+            Assert.False(Private<Button>(chooser, "okButton").Enabled);
         }
 
         private static Dentist SavedDentist(string firstName = "Иван")
@@ -373,29 +361,12 @@ namespace SelmeNia.Tests
         /// </summary>
         private static string[] ReportText(Form form)
         {
-            return Lines(Field<Microsoft.Reporting.WinForms.ReportViewer>(form, "reportViewer").Controls.OfType<TextBox>().Single().Text);
+            return Lines(OpenForms.ReportText(form));
         }
 
         private static string[] Lines(string text)
         {
             return text.Split('\n').Select(line => line.TrimEnd('\r')).ToArray();
-        }
-
-        private static T Shown<T>(T form) where T : Form
-        {
-            form.Show();
-            Application.DoEvents();
-            return form;
-        }
-
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
-        }
-
-        private static void Invoke(object form, string handler)
-        {
-            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty });
         }
 
         /// <summary>

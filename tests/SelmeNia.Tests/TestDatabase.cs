@@ -1,7 +1,11 @@
 using System;
 using System.Collections;
+using System.Globalization;
 using System.IO;
+using System.Linq;
 using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
 using BusinessObjects;
 using SystemService;
 using Xunit;
@@ -16,6 +20,8 @@ namespace SelmeNia.Tests
     public abstract class TestDatabase : IDisposable
     {
         protected readonly string Folder;
+        private readonly CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+        private readonly CultureInfo uiCulture = Thread.CurrentThread.CurrentUICulture;
 
         protected TestDatabase()
         {
@@ -38,11 +44,41 @@ namespace SelmeNia.Tests
             return (T)owner.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
         }
 
+        /// <summary>
+        /// The program's table caches (static, made by its main form).
+        /// </summary>
+        protected static ArrayList SmallCaches
+        {
+            get { return Private<ArrayList>(SmallCacheHolder.Instance, "caches"); }
+        }
+
+        protected static T Shown<T>(T form) where T : Form
+        {
+            form.Show();
+            Application.DoEvents();
+            return form;
+        }
+
+        /// <summary>
+        /// Runs a private handler of a form, as its button or menu item would.
+        /// </summary>
+        protected static void Invoke(Form form, string handler)
+        {
+            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty });
+        }
+
         public void Dispose()
         {
-            // The program's table caches (static, made by its main form) hold this database's rows
-            // and a connection to it; the next test must not find them.
-            Private<ArrayList>(SmallCacheHolder.Instance, "caches").Clear();
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToArray())
+            {
+                form.Dispose();
+            }
+            // MainForm sets the thread's culture, which must not reach the next test.
+            Thread.CurrentThread.CurrentCulture = culture;
+            Thread.CurrentThread.CurrentUICulture = uiCulture;
+            // The caches hold this database's rows and a connection to it; the next test must not
+            // find them.
+            SmallCaches.Clear();
             Directory.Delete(Folder, true);
         }
     }

@@ -15,7 +15,7 @@ namespace SelmeNia.Tests
     /// the way MainForm starts them; a dialog a form opens with ShowDialog is driven from inside
     /// that ShowDialog.
     /// </summary>
-    public class VisitJobsTests : TestDatabase, IDisposable
+    public class VisitJobsTests : TestDatabase
     {
         public VisitJobsTests()
         {
@@ -31,20 +31,6 @@ namespace SelmeNia.Tests
         /// <summary>
         /// Closes the forms a test left open, so no later test finds them.
         /// </summary>
-        public new void Dispose()
-        {
-            foreach (var form in Application.OpenForms.Cast<Form>().ToList())
-            {
-                form.Dispose();
-            }
-            // MainForm sets the thread's culture, which must not reach the next test.
-            System.Threading.Thread.CurrentThread.CurrentCulture = culture;
-            System.Threading.Thread.CurrentThread.CurrentUICulture = culture;
-            base.Dispose();
-        }
-
-        private readonly System.Globalization.CultureInfo culture = System.Threading.Thread.CurrentThread.CurrentCulture;
-
         [Fact]
         public void DentistIsAddedWithWorktimeAndHIDetailsAndTheLicenceCheckStaysInForce()
         {
@@ -412,13 +398,6 @@ namespace SelmeNia.Tests
             return ((int)date.DayOfWeek + 6) % 7;
         }
 
-        private static T Shown<T>(T form) where T : Form
-        {
-            form.Show();
-            Application.DoEvents();
-            return form;
-        }
-
         private static T Find<T>(Control form, string name) where T : Control
         {
             return (T)form.Controls.Find(name, true).Single();
@@ -439,14 +418,6 @@ namespace SelmeNia.Tests
                     yield return grandChild;
                 }
             }
-        }
-
-        /// <summary>
-        /// Runs a private handler the designer leaves unwired, as its menu item would.
-        /// </summary>
-        private static void Invoke(Form form, string handler)
-        {
-            form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { form, EventArgs.Empty });
         }
 
         /// <summary>
