@@ -266,19 +266,25 @@ namespace BusinessObjects {
 
         private int dbNameDisplayMode;
 
+	    private AmbNumber currentAmbNumber;
+
 	    /// <summary>
-	    /// Not cached on the instance: each read rescans the cache. Creates and saves a zero
-	    /// counter when none exists; before the dentist is saved that row carries the unsaved id.
+	    /// Kept on the instance once found or made, as hiDetails is, so SaveCompleted gives a new
+	    /// dentist's counter its id. Creates and saves a zero counter when none exists.
 	    /// </summary>
 	    public AmbNumber CurrentAmbNumber {
 	        get {
-                AmbNumber result = SmallCacheHolder.Instance.FindAll<AmbNumber>().Where(n => n.DentistId == dentistId).SingleOrDefault();
-	            if(result == null) {
-	                result = new AmbNumber {DentistId = dentistId, CurrentValue = 0};
-	                SmallCacheHolder.Instance.Save(result);
+	            if(currentAmbNumber != null) {
+	                return currentAmbNumber;
 	            }
 
-	            return result;
+                currentAmbNumber = SmallCacheHolder.Instance.FindAll<AmbNumber>().Where(n => n.DentistId == dentistId).SingleOrDefault();
+	            if(currentAmbNumber == null) {
+	                currentAmbNumber = new AmbNumber {DentistId = dentistId, CurrentValue = 0};
+	                SmallCacheHolder.Instance.Save(currentAmbNumber);
+	            }
+
+	            return currentAmbNumber;
 	        }
 	    }
 
