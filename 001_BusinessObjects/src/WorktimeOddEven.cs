@@ -4,8 +4,9 @@ using Common;
 namespace BusinessObjects
 {
     /// <summary>
-    /// Two worktime slots, 8 and 9. Odd days of the month use slot 1, even days slot 0. Example:
-    /// the 31st maps to 1, and the 1st of the next month also maps to 1.
+    /// Two worktime slots, 8 and 9. Odd days of the month use item 0 (slot 8, ODD_DAYS), even
+    /// days item 1 (slot 9, EVEN_DAYS). Example: the 31st maps to 0, and the 1st of the next
+    /// month also maps to 0.
     /// </summary>
     [DBDescriptorAttribute(TableName="Worktime")]
     public class WorktimeOddEven : Worktime {
@@ -27,9 +28,9 @@ namespace BusinessObjects
 
         protected override int GetItemIndexByDate(DateTime date) {
             if(date.Day % 2 != 0)
-                return 1;
+                return 0;
 
-           return 0;
+           return 1;
         }
     }
 }
