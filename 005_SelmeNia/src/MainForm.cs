@@ -240,6 +240,9 @@ namespace SelmeNia
       else
       {
         MessageBox.Show("Не може да се изтрие стоматолог, на чието име има записани посещения. Стоматологът ще бъде направен неактивен.", "SelmeNia", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+        dentist.Active = false;
+        dentist.Save(ServiceFactory.Instance.SystemService);
+        BuildWorkPanel();
       }
     }
 
