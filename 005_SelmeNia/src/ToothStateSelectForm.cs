@@ -164,12 +164,15 @@ namespace SelmeNia
         private void ToothStateSelectForm_Load(object sender, EventArgs e)
         {
             // A status with no matching codes is treated as free text and opened directly. This
-            // dialog then closes with Cancel, whatever the free-text dialog returned.
+            // dialog then closes with the free-text dialog's OK, or else with Cancel.
             if (!String.IsNullOrEmpty(toothInfo.Status) && diagnosesList.CheckedItems.Count == 0)
             {
                 LaunchFreeTextForm();
 
-                DialogResult = DialogResult.Cancel;
+                if (DialogResult != DialogResult.OK)
+                {
+                    DialogResult = DialogResult.Cancel;
+                }
             }
         }
     }
