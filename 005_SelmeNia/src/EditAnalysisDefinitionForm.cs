@@ -1195,7 +1195,7 @@ namespace SelmeNia
 			editRelationForm.RelationDefinition = new OrthoAnalysisBusinessObjects.RelationDefinition();
 			if(editRelationForm.ShowDialog() == DialogResult.OK)
 			{
-				definition.RelationDefinitions.Add(editRelationForm.RelationDefinition);
+				definition.AddRelationDefinition(editRelationForm.RelationDefinition);
 				FillRelationsList();
 			}
 		}
