@@ -638,7 +638,6 @@ namespace SelmeNia
             this.enterButton.TabIndex = 10;
             this.enterButton.Text = "Въведи";
             this.enterButton.UseVisualStyleBackColor = true;
-            this.enterButton.Visible = false;
             this.enterButton.MouseDown += new System.Windows.Forms.MouseEventHandler(this.enterButton_MouseDown);
             // 
             // okButton
