@@ -180,7 +180,8 @@ namespace SelmeNia.Tests
                 Answer("Yes");
                 Private<Button>(form3, "okButton").PerformClick();
             });
-            // The item "Бланка 3 / 3А" of the menu the enter button opens.
+            // The item "Бланка 3 / 3А" of the menu the enter button, shown on the form, opens.
+            Assert.True(Private<Button>(letters, "enterButton").Visible);
             Invoke(letters, "menuItem_Click");
             // The letters form leaves the closed dialog to the finalizer, which Mono's drawing library fails in.
             shownForm3.Dispose();

@@ -74,7 +74,7 @@ namespace SelmeNia.Tests
         }
 
         [Fact]
-        public void ADefinitionMadeInItsEditorWithPointsPlanesAndAnAngleComesBackFromTheDatabase()
+        public void ADefinitionMadeInItsEditorWithPointsPlanesAnAngleAndReorderedRelationsComesBackFromTheDatabase()
         {
             using (var editor = new EditAnalysisDefinitionForm { Definition = new AnalysisDefinition() })
             {
@@ -106,6 +106,20 @@ namespace SelmeNia.Tests
                     Private<NumericUpDown>(f, "maximumNormUpDown").Value = 90;
                     Private<Button>(f, "okButton").PerformClick();
                 });
+                foreach (string name in new[] { "R1", "R2" })
+                {
+                    Answer<EditRelationForm>(() => Private<ToolStripButton>(editor, "addRelationButton").PerformClick(), f =>
+                    {
+                        Private<TextBox>(f, "nameText").Text = name;
+                        Private<ComboBox>(f, "plane1List").SelectedIndex = 0;
+                        Private<ComboBox>(f, "plane2List").SelectedIndex = 1;
+                        Private<Button>(f, "okButton").PerformClick();
+                    });
+                }
+                var relations = Private<ListView>(editor, "relationsList");
+                relations.Items[1].Selected = true;
+                Private<ToolStripButton>(editor, "moveUpRelationButton").PerformClick();
+                Assert.Equal(new[] { "R2", "R1" }, relations.Items.Cast<ListViewItem>().Select(i => i.Text));
                 Private<Button>(editor, "saveButton").PerformClick();
             }
 
@@ -115,6 +129,7 @@ namespace SelmeNia.Tests
             Assert.Equal(new[] { "AB:A-B", "BC:B-C" }, stored.PlaneDefinitions.Select(p => p.Name + ":" + p.PointDefinition1.Name + "-" + p.PointDefinition2.Name));
             var angle = Assert.Single(stored.AngleDefinitions);
             Assert.Equal("ABC:AB-BC:90", angle.Name + ":" + angle.PlaneDefinition1.Name + "-" + angle.PlaneDefinition2.Name + ":" + angle.MaximumNorm);
+            Assert.Equal(new[] { "R2", "R1" }, stored.RelationDefinitions.Select(r => r.Name));
         }
 
         [Fact]

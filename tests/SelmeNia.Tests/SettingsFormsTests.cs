@@ -231,7 +231,7 @@ namespace SelmeNia.Tests
         }
 
         [Fact]
-        public void AFreeTextToothStateIsWrittenIntoTheTooth()
+        public void AFreeTextToothStateIsWrittenIntoTheToothAndChangedWhenTheToothIsOpenedAgain()
         {
             CreateCaches();
             var tooth = new TeethLayout.ToothInfo { ToothNumber = 16, TextBox = new TextBox() };
@@ -246,6 +246,18 @@ namespace SelmeNia.Tests
 
                 Assert.Equal(DialogResult.OK, form.DialogResult);
                 Assert.Equal("мостово тяло", tooth.Status);
+            }
+            // Opened again, the tooth's free text opens the free-text dialog at once; its OK is this form's.
+            using (var form = new ToothStateSelectForm(tooth))
+            {
+                OpenForms.AnswerModal<ToothStateDetailsForm>(form.Show, details =>
+                {
+                    Private<TextBox>(details, "statusText").Text = "мост";
+                    Private<Button>(details, "okButton").PerformClick();
+                });
+
+                Assert.Equal(DialogResult.OK, form.DialogResult);
+                Assert.Equal("мост", tooth.Status);
             }
         }
 
@@ -328,7 +340,7 @@ namespace SelmeNia.Tests
         }
 
         [Fact]
-        public void ADentistWithStoredVisitsIsNotDeletedAndOneWithoutIs()
+        public void ADentistWithStoredVisitsIsMadeInactiveAndOneWithoutIsDeleted()
         {
             var withVisits = new Dentist { FirstName = "Иван", Active = true };
             var withoutVisits = new Dentist { FirstName = "Мария", Active = true };
@@ -348,6 +360,7 @@ namespace SelmeNia.Tests
             });
 
             Assert.Equal(new[] { false, true }, Service.Find<Dentist>().OrderBy(d => d.DentistId).Select(d => d.Deleted));
+            Assert.False(Service.Find<Dentist>().OrderBy(d => d.DentistId).First().Active);
         }
     }
 }

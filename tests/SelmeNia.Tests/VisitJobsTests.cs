@@ -57,6 +57,7 @@ namespace SelmeNia.Tests
             {
                 Find<TextBox>(hi, "civilIdText").Text = "7001011234";
                 Find<TextBox>(hi, "regNumberText").Text = "2201";
+                Find<TextBox>(hi, "ambNumberText").Text = "100";
                 Find<Button>(hi, "okButton").PerformClick();
             });
             Find<Button>(details, "hiDetailsButton").PerformClick();
@@ -70,6 +71,9 @@ namespace SelmeNia.Tests
             Assert.Equal("7", saved.Worktime.RestDayString);
             Assert.Equal(10, saved.Worktime.Items.Single(i => i.DBDay == WorktimeItem.ODD_DAYS).StartHour);
             Assert.Equal("2201", saved.HIDetails.RegNumber);
+            // The starting amb number typed for the new dentist is the saved dentist's one counter.
+            var counter = ServiceFactory.Instance.SystemService.Find<AmbNumber>().Single();
+            Assert.Equal(new[] { saved.DentistId, 100 }, new[] { counter.DentistId, counter.CurrentValue });
 
             // Edited again after six visits, with a key typed in DentistLicenseKey that is not
             // the dentist's: OK refuses to keep the dentist active.
@@ -259,19 +263,23 @@ namespace SelmeNia.Tests
         }
 
         [Fact]
-        public void AnOddEvenRestDayShowsNoWorkingHoursInTheDaySchedule()
+        public void AnOddEvenWorktimeShowsTheOddDatesHoursOnOddDatesAndNoneOnARestDay()
         {
             var dentist = SavedDentist();
             dentist.Worktime = new WorktimeOddEven { RestDayString = "1,7" };
-            var sunday = NextWeekday(DayOfWeek.Sunday);
+            dentist.Worktime.Items.Single(i => i.DBDay == WorktimeItem.ODD_DAYS).StartHour = 10;
 
-            var schedule = new ScheduleFormEx(dentist) { SelectedDate = sunday };
+            // Sunday 20 December 2026 is a rest day; Tuesday the 15th is odd, Wednesday the 16th even.
+            var schedule = new ScheduleFormEx(dentist) { SelectedDate = new DateTime(2026, 12, 20) };
             schedule.AdjustDates();
             var dayView = Find<Calendar.DayView>(schedule, "scheduleList");
             Assert.Equal(0, dayView.WorkingHourEnd);
-            schedule.SelectedDate = sunday.AddDays(-2);
+            schedule.SelectedDate = new DateTime(2026, 12, 15);
             schedule.AdjustDates();
-            Assert.Equal(18, dayView.WorkingHourEnd);
+            Assert.Equal(new[] { 10, 18 }, new[] { dayView.WorkingHourStart, dayView.WorkingHourEnd });
+            schedule.SelectedDate = new DateTime(2026, 12, 16);
+            schedule.AdjustDates();
+            Assert.Equal(9, dayView.WorkingHourStart);
         }
 
         [Fact]
