@@ -52,7 +52,9 @@ namespace SystemService
 
         public ArrayList Find(Type type, Constraint constraint, string orderBy)
         {
-            return ObjectLoader.MakeObjectListFromDataSet(type, Select(type, constraint, orderBy));
+            DataSet ds = Select(type, constraint, orderBy);
+            ArrayList list = ObjectLoader.MakeObjectListFromDataSet(type, ds);
+            return cached ? Cache.Instance.Keep(type, ds.Tables[0], list) : list;
         }
 
         public List<T> Find<T>(Type type) where T : IBusinessObject
@@ -67,7 +69,9 @@ namespace SystemService
 
         public List<T> Find<T>(Type type, Constraint constraint, string orderBy) where T : IBusinessObject
         {
-            return ObjectLoader.MakeTypedListFromDataSet<T>(type, Select(type, constraint, orderBy));
+            DataSet ds = Select(type, constraint, orderBy);
+            List<T> list = ObjectLoader.MakeTypedListFromDataSet<T>(type, ds);
+            return cached ? Cache.Instance.Keep(type, ds.Tables[0], list) : list;
         }
 
         public List<T> Find<T>(Constraint constraint) where T : IBusinessObject

@@ -118,6 +118,27 @@ namespace SelmeNia.Tests
         }
 
         [Fact]
+        public void TheSavedDefinitionOpenedAgainRefusesToDeleteAPointAPlaneUsesAndAPlaneAnAngleUses()
+        {
+            NewAnalysis();
+            using (var main = new MainForm())
+            {
+                string refusals = OpenForms.ReadModal<AnalysisDefinitionForm>(() => Invoke(main, "analysisDefinitionsItem_Click"), definitions =>
+                {
+                    Private<ListView>(definitions, "analysisListView").Items[0].Selected = true;
+                    return OpenForms.ReadModal<EditAnalysisDefinitionForm>(Private<ToolStripButton>(definitions, "editDefinitionButton").PerformClick, editor =>
+                    {
+                        Private<ListView>(editor, "pointList").Items[0].Selected = true;
+                        string point = OpenForms.ReadMessageBox(Private<ToolStripButton>(editor, "deletePointButton").PerformClick);
+                        Private<ListView>(editor, "planesList").Items[0].Selected = true;
+                        return point + " | " + OpenForms.ReadMessageBox(Private<ToolStripButton>(editor, "deletePlaneButton").PerformClick);
+                    });
+                });
+                Assert.Equal("Не можете да изтриете тази точка тъй като тя участва в равнини | Не можете да изтриете тази равнина тъй като тя участва в ъгли или отношения", refusals);
+            }
+        }
+
+        [Fact]
         public void ANewAnalysisPlacesThePointsByClicksShowsTheAngleAndIsSavedWithItsPoints()
         {
             using (var form = new MainAnalysisForm(new AnalysisProcessor.AnalysisProcessor(NewAnalysis())))
