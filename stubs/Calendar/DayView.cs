@@ -202,11 +202,5 @@ namespace Calendar
             if (ActiveTool != null)
                 ActiveTool.MouseUp(e);
         }
-
-        protected override void OnMouseWheel(MouseEventArgs e)
-        {
-            base.OnMouseWheel(e);
-            StartHour -= e.Delta / 120;
-        }
     }
 }

@@ -65,11 +65,9 @@ namespace System.Data.OleDb
         }
     }
 
-    public class OleDbCommand : IDisposable
+    public class OleDbCommand
     {
         public const string DateFormat = "yyyy-MM-dd HH:mm:ss";
-
-        public OleDbCommand() : this(null, null) { }
 
         public OleDbCommand(string commandText) : this(commandText, null) { }
 
@@ -98,8 +96,6 @@ namespace System.Data.OleDb
             Fill(table, 0, int.MaxValue, false);
             return table.Rows.Count == 0 || table.Columns.Count == 0 ? null : table.Rows[0][0];
         }
-
-        public void Dispose() { }
 
         /// <summary>
         /// Reads the result into the table with Access's value types; schemaOnly reads no rows.
@@ -189,10 +185,6 @@ namespace System.Data.OleDb
             if (value is decimal)
             {
                 return (double)(decimal)value;
-            }
-            if (value is Enum)
-            {
-                return value.ToString();
             }
             return value;
         }
