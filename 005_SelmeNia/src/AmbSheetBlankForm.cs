@@ -1090,7 +1090,7 @@ namespace SelmeNia
             patient.RefreshAssignments();
 
 
-            // Only visits with status Belongs on this sheet count, ordered by date, hour and
+            // Only visits with status Completed on this sheet count, ordered by date, hour and
             // minute, and only their health-insurance manipulations are listed.
             var selected = from Assignment a in patient.Assignments
                            where a.Status == AppointmentStatus.Completed && a.AmbSheetId == this.ambSheetId

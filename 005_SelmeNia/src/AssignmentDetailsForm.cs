@@ -773,7 +773,7 @@ namespace SelmeNia
         private void UpdateStatus()
         {
             ListBoxItem<AppointmentStatus> lbi = statusList.SelectedItem as ListBoxItem<AppointmentStatus>;
-            // Adding a manipulation or paying moves a waiting visit to Executed. Any other status
+            // Adding a manipulation or paying moves a New visit to Completed. Any other status
             // is left as chosen.
             if (lbi.Value == AppointmentStatus.New)
             {
@@ -875,7 +875,10 @@ namespace SelmeNia
             // The combo holds boxed ints, so the match is by value. A total above 360 that was not
             // appended has no item to select, and the selection then stays as it was (Mono would
             // clear it, and the cleared combo would store a length of -1).
-            if (this.lengthCombo.Items.Contains(totalDuration)) this.lengthCombo.SelectedItem = totalDuration;
+            if (this.lengthCombo.Items.Contains(totalDuration))
+            {
+                this.lengthCombo.SelectedItem = totalDuration;
+            }
         }
 
 

@@ -35,7 +35,7 @@ namespace SelmeNia {
             statusList.Items.Add(new ListBoxItem<AppointmentStatus>(Tools.ToDisplayString(AppointmentStatus.Confirmed), AppointmentStatus.Confirmed));
             statusList.Items.Add(new ListBoxItem<AppointmentStatus>(Tools.ToDisplayString(AppointmentStatus.Missed), AppointmentStatus.Missed));
             statusList.Items.Add(new ListBoxItem<AppointmentStatus>(Tools.ToDisplayString(AppointmentStatus.Cancelled), AppointmentStatus.Cancelled));
-            // Selects Finished as the default, which depends on the order of the Add calls above.
+            // Selects Completed as the default, which depends on the order of the Add calls above.
             statusList.SelectedIndex = 1;
         }
 
