@@ -5,6 +5,8 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Security.Cryptography;
+using System.Security.Cryptography.Pkcs;
 using System.Security.Cryptography.X509Certificates;
 using System.Threading;
 using System.Windows.Forms;
@@ -289,22 +291,79 @@ namespace SelmeNia.Tests
         }
 
         [Fact]
-        public void TheCertificateChooserListsTheCertificatesOfTheMachinesStores()
+        public void TheSigningDialogSignsAFileWithACertificateOfTheUsersStore()
         {
-            int certificates = 0;
-            foreach (var location in new[] { StoreLocation.LocalMachine, StoreLocation.CurrentUser })
+            // A certificate with its private key in the user's personal store, which the chooser
+            // opens (on Mono the folder MY).
+            var pfx = new Mono.Security.X509.PKCS12(File.ReadAllBytes(Path.Combine(Path.GetDirectoryName(typeof(HealthInsuranceJobsTests).Assembly.Location), "signer.pfx")), "test");
+            var certificate = pfx.Certificates[0];
+            certificate.RSA = (RSA)pfx.Keys[0];
+            var store = Mono.Security.X509.X509StoreManager.CurrentUser.Open("MY", true);
+            store.Import(certificate);
+            string document = Path.Combine(Folder, "card.txt");
+            File.WriteAllText(document, "Амбулаторен лист");
+            string[] listed = null;
+            string said = null;
+            try
             {
-                var store = new X509Store(location);
-                store.Open(OpenFlags.ReadOnly);
-                certificates += store.Certificates.Count;
-                store.Close();
+                SavedDentist();
+                var main = Shown(new MainForm());
+                WhenShown<DigitalSignerForm>(signer =>
+                {
+                    // The file dialog of "Изберете документ или документи...": the document's path typed,
+                    // then Open. Mono's dialog opens in the folder it last showed, kept in its config;
+                    // that of an earlier test is gone, so it opens in the current folder instead.
+                    typeof(Form).Assembly.GetType("System.Windows.Forms.MWFConfig").GetMethod("RemoveClass").Invoke(null, new object[] { "FileDialog" });
+                    WhenShown<Form>(files =>
+                    {
+                        object dialog = files.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(files);
+                        Func<string, object> field = name => typeof(FileDialog).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog);
+                        ((ComboBox)field("fileNameComboBox")).Text = document;
+                        ((Button)field("openSaveButton")).PerformClick();
+                    }, files => files.GetType().Name == "DialogForm");
+                    Private<Button>(signer, "chooseDocumentButton").PerformClick();
+                    WhenShown<ChooseCertificateForm>(chooser =>
+                    {
+                        var certificates = Private<ListView>(chooser, "certificateList").Items.Cast<ListViewItem>().ToList();
+                        listed = certificates.Select(i => i.Text).ToArray();
+                        var mine = certificates.FirstOrDefault(i => i.Text == "SelmeNia Test Signer");
+                        if (mine == null)
+                        {
+                            chooser.Close();
+                            return;
+                        }
+                        mine.Selected = true;
+                        Private<Button>(chooser, "okButton").PerformClick();
+                    });
+                    // The file is signed in the background, which then shows its message box.
+                    WhenShown<Form>(box =>
+                    {
+                        said = OpenForms.MessageBoxText(box);
+                        box.Controls.OfType<Button>().Single().PerformClick();
+                        signer.Close();
+                    }, box => box.GetType().Name == "MessageBoxForm");
+                    Private<Button>(signer, "chooseCertificate").PerformClick();
+                    if (listed == null || !listed.Contains("SelmeNia Test Signer"))
+                    {
+                        signer.Close();
+                    }
+                });
+                // "Настройки" -> "Подписване с електронен подпис..." of MainForm.
+                ((ToolStripDropDownItem)Private<ToolStrip>(main, "mainToolStrip").Items["miscMenu"]).DropDownItems["digitalSignToolStripMenuItem"].PerformClick();
+            }
+            finally
+            {
+                store.Remove(certificate);
+                var key = new CspParameters { KeyContainerName = Mono.Security.Cryptography.CryptoConvert.ToHex(certificate.Hash) };
+                new RSACryptoServiceProvider(key) { PersistKeyInCsp = false }.Clear();
             }
 
-            // "Подписване..." of DigitalSignerForm.
-            var chooser = Shown(new ChooseCertificateForm());
-
-            Assert.Equal(certificates, Private<ListView>(chooser, "certificateList").Items.Count);
-            Assert.False(Private<Button>(chooser, "okButton").Enabled);
+            Assert.Contains("SelmeNia Test Signer", listed);
+            Assert.Equal("Подписването беше извършено успешно.", said);
+            var signature = new SignedCms(new ContentInfo(File.ReadAllBytes(document)), true);
+            signature.Decode(File.ReadAllBytes(document + ".p7s"));
+            signature.CheckSignature(true);
+            Assert.Equal(new X509Certificate2(certificate.RawData).Thumbprint, signature.SignerInfos[0].Certificate.Thumbprint);
         }
 
         private static Dentist SavedDentist(string firstName = "Иван")

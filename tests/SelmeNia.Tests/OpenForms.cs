@@ -32,8 +32,13 @@ namespace SelmeNia.Tests
         /// <summary>Runs open, which shows a message box; returns its text. (Mono's message box is a Form.)</summary>
         public static string ReadMessageBox(Action open)
         {
-            return ReadModal(open, f => f.GetType().Name == "MessageBoxForm",
-                f => (string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f), true);
+            return ReadModal(open, f => f.GetType().Name == "MessageBoxForm", MessageBoxText, true);
+        }
+
+        /// <summary>The text of a shown message box.</summary>
+        public static string MessageBoxText(Form box)
+        {
+            return (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
         }
 
         /// <summary>Without close, read itself closes the form; on a failure it is closed anyway.</summary>
