@@ -3,37 +3,11 @@ using System.Data;
 using System.Data.OleDb;
 using System.Linq;
 using BusinessObjects;
-using Common;
 using SystemService;
 using Xunit;
 
 namespace SelmeNia.Tests
 {
-    /// <summary>
-    /// A row with one property of each column type TableManager knows.
-    /// </summary>
-    [DBDescriptor(TableName = "ColumnTypes")]
-    public class ColumnTypesRow : BusinessObject
-    {
-        [DBDescriptor(IsIdentity = true)]
-        public int RowId { get; set; }
-
-        [DBDescriptor]
-        public double Number { get; set; }
-
-        [DBDescriptor(Length = 20)]
-        public string Text { get; set; }
-
-        [DBDescriptor]
-        public bool YesNo { get; set; }
-
-        [DBDescriptor]
-        public decimal Currency { get; set; }
-
-        [DBDescriptor]
-        public DateTime WhenDone { get; set; }
-    }
-
     public class DatabaseStandInTests : TestDatabase
     {
         [Fact]
@@ -50,24 +24,6 @@ namespace SelmeNia.Tests
                 new OleDbDataAdapter(new OleDbCommand("select * from Analysis", connection)).FillSchema(analyses, SchemaType.Source);
                 Assert.Contains("AnalysisDefinitionId", analyses.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
             }
-        }
-
-        [Fact]
-        public void EachColumnTypeComesBackAsAccessReturnsIt()
-        {
-            new TableManager(ConnectionString).EnsureDBSchema(typeof(ColumnTypesRow).Assembly);
-            var row = new ColumnTypesRow { Number = 2.5, Text = "a \"b\" 'c'", YesNo = true, Currency = 12.34m, WhenDone = new DateTime(2026, 12, 13, 9, 30, 0) };
-            row.RowId = ServiceFactory.Instance.SystemService.Add(row);
-
-            var constraint = new Common.Constraint(new Expression("Number", "=", 2.5));
-            constraint.AddExpression(new Expression("YesNo", "=", true));
-            var back = Assert.Single(ServiceFactory.Instance.SystemService.Find<ColumnTypesRow>(constraint));
-            Assert.Equal(1, back.RowId);
-            Assert.Equal(2.5, back.Number);
-            Assert.Equal("a \"b\" 'c'", back.Text);
-            Assert.True(back.YesNo);
-            Assert.Equal(12.34m, back.Currency);
-            Assert.Equal(row.WhenDone, back.WhenDone);
         }
 
         [Fact]

@@ -121,6 +121,48 @@ namespace SelmeNia.Tests
         }
 
         [Fact]
+        public void TheListsExportTheSheetsAsPdfFilesIntoTheChosenFolder()
+        {
+            var dentist = SavedDentist();
+            var patient = SavedPatient("Мария", "8001011234");
+            var day = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+            SavedVisit(patient, dentist, day, NewSheet(dentist), SavedHIManipulation("10112", 20m));
+            string folder = Directory.CreateDirectory(Path.Combine(Folder, "pdf")).FullName;
+            string asked = null;
+
+            // "Амбулаторни листове..." of MainForm: the month's sheets, exported into the folder
+            // chosen in the folder dialog; the export then asks whether to sign the files.
+            WhenShown<AmbListsForm>(lists =>
+            {
+                Private<DateTimePicker>(lists, "fromDatePicker").Value = day;
+                Private<DateTimePicker>(lists, "toDatePicker").Value = day.AddMonths(1).AddDays(-1);
+                Private<Button>(lists, "showButton").PerformClick();
+                WhenShown<Form>(folders =>
+                {
+                    ((FolderBrowserDialog)folders.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(folders)).SelectedPath = folder;
+                    folders.Controls.OfType<Button>().Single(b => b.Text == "OK").PerformClick();
+                }, folders => folders.GetType().Name == "DialogForm");
+                WhenShown<Form>(box =>
+                {
+                    asked = OpenForms.MessageBoxText(box);
+                    box.Controls.OfType<Button>().Single(b => b.Text.Replace("&", string.Empty) == "No").PerformClick();
+                    lists.Close();
+                }, box => box.GetType().Name == "MessageBoxForm");
+                Private<Button>(lists, "exportAsPDFButton").PerformClick();
+            });
+            using (var lists = new AmbListsForm())
+            {
+                lists.ShowDialog();
+            }
+
+            Assert.StartsWith("Искате ли експортираните файлове да се подпишат", asked);
+            // The form names the file "<folder>\<sheet number>.pdf"; on Mono the backslash stays in the name.
+            string text = File.ReadAllText(folder + "\\1.pdf");
+            Assert.Contains("8001011234", text);
+            Assert.Contains("Мария", text);
+        }
+
+        [Fact]
         public void TheHistoryMarksTheMonthAndTheReportCountsTheCheckedWorkOfTheDentistAndAColleague()
         {
             var dentist = SavedDentist();
@@ -271,6 +313,9 @@ namespace SelmeNia.Tests
             var document = (PatientDocument)added.Documents.Cast<object>().Single();
             Assert.Equal("consent", document.DisplayName);
             Assert.Equal("Съгласие", File.ReadAllText(document.Path));
+            // The patient's file lists it.
+            var file = Shown(new PatientFileForm(search.Patient));
+            Assert.Equal(new[] { "consent" }, Private<ListView>(file, "documentsList").Items.Cast<ListViewItem>().Select(i => i.Text));
         }
 
         [Fact]

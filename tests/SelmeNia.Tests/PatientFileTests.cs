@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using BusinessObjects;
@@ -10,39 +9,6 @@ namespace SelmeNia.Tests
 {
     public class PatientFileTests : TestDatabase
     {
-        [Fact]
-        public void ANewPatientGetsTheDefaultDocumentsInItsFolderAndItsFileListsThem()
-        {
-            string root = Path.Combine(Folder, "Patients");
-            Directory.CreateDirectory(root);
-            // The documents are named relative to the program's folder, as in its settings.
-            string programFolder = Environment.CurrentDirectory;
-            Environment.CurrentDirectory = Folder;
-            File.WriteAllText("consent.txt", "consent");
-            ApplicationConfiguration.SystemSettings["patientRoot"] = root;
-            ApplicationConfiguration.PatientDefaultDocuments.Clear();
-            ApplicationConfiguration.PatientDefaultDocuments["consent"] = "consent.txt";
-            var patient = new Patient { FirstName = "Мария", LastName = "Иванова" };
-            patient.PatientId = ServiceFactory.Instance.SystemService.Add(patient);
-            try
-            {
-                PatientDocumentsUtility.AddPatientDocuments(patient);
-            }
-            finally
-            {
-                Environment.CurrentDirectory = programFolder;
-            }
-
-            var stored = (PatientDocument)Assert.Single(new Patient { PatientId = patient.PatientId }.Documents);
-            Assert.Equal("consent", File.ReadAllText(stored.Path));
-            using (var form = new PatientFileForm(patient))
-            {
-                form.Show();
-                var list = Private<ListView>(form, "documentsList");
-                Assert.Single(list.Items);
-            }
-        }
-
         [Fact]
         public void APatientsFileOpensWithTheVisitsStoredForThem()
         {

@@ -1,12 +1,7 @@
 using System;
-using System.Data;
-using System.IO;
 using System.Linq;
-using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using BusinessObjects;
-using Microsoft.Reporting.WinForms;
 using SystemService;
 using Xunit;
 
@@ -75,54 +70,6 @@ namespace SelmeNia.Tests
                 string text = OpenForms.ReadModal<ReportsForm>(() => OpenForms.Click(schedule, "printButton"), OpenForms.ReportText);
 
                 Assert.Matches(DateTime.Today.DayOfWeek.ToString().Substring(0, 3) + ": [^\n]*Мария Иванова", text);
-            }
-        }
-
-        [Fact]
-        public void AnAmbulatoryListExportWritesTheRowOfTheListIntoItsFile()
-        {
-            DataTable table;
-            using (var lists = new AmbListsForm())
-            {
-                table = (DataTable)typeof(AmbListsForm).GetMethod("CreateTableStructure", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(lists, null);
-            }
-            DataRow row = table.NewRow();
-            row["EGN"] = patient.EGN;
-            row["PatientName"] = "Мария Иванова";
-            table.Rows.Add(row);
-            var report = new LocalReport { ReportEmbeddedResource = "SelmeNia.Reports.AmbListReport.rdlc" };
-            report.DataSources.Add(new ReportDataSource("AmbSheetDS_PARAMETERS", table));
-            var exporter = new ReportPDFExporter { Counter = 1 };
-            var complete = new ManualResetEvent(false);
-            exporter.ExportComplete += delegate { complete.Set(); };
-            string file = Path.Combine(Folder, "42.pdf");
-
-            exporter.ExportReport(new ReportPDFExporterInfo { Report = report, FileName = file });
-
-            Assert.True(complete.WaitOne(10000));
-            string text = File.ReadAllText(file);
-            Assert.Contains("8001011234", text);
-            Assert.Contains("Мария Иванова", text);
-        }
-
-        [Fact]
-        public void TheHealthInsuranceReportShowsTheCountedManipulations()
-        {
-            foreach (string code in new[] { "10112", "30112", "50912", "10111", "30111", "50811", "50911", "33211", "33311" })
-            {
-                ServiceFactory.Instance.SystemService.Add(new HealthInsuranceManipulation { Name = "Дейност " + code, Code = code, HIPrice = 20 });
-            }
-            var parameter = new HIParameter(dentist);
-            parameter.Add(10112, 20);
-            parameter.Add(10112, 20);
-
-            using (var form = new HIReportShowForm(parameter.GenerateDataTable(), false))
-            {
-                form.Show();
-                string text = OpenForms.ReportText(form);
-
-                Assert.Contains("Code10112Count: 2", text);
-                Assert.Matches(@"Code10112Amount: 40\b", text);
             }
         }
 

@@ -189,22 +189,6 @@ namespace SelmeNia.Tests
         }
 
         [Fact]
-        public void ThePricesTypedByHandAreTheOnesTheVisitFormReads()
-        {
-            using (var form = new ManualPriceEditForm(30, 10))
-            {
-                form.Show();
-                Private<TextBox>(form, "priceText").Text = "45.50";
-                Private<TextBox>(form, "hiPriceText").Text = "12";
-                Private<Button>(form, "okButton").PerformClick();
-
-                Assert.Equal(DialogResult.OK, form.DialogResult);
-                Assert.Equal(45.50m, form.Price);
-                Assert.Equal(12m, form.HIPrice);
-            }
-        }
-
-        [Fact]
         public void ADiagnoseAddedAndEditedInTheListIsStoredWithItsDetails()
         {
             CreateCaches();

@@ -178,6 +178,8 @@ namespace SelmeNia.Tests
             var dayView = Find<Calendar.DayView>(schedule, "scheduleList");
             dayView.Refresh();
             Mouse(dayView, "OnMouseDown", 100, 130);
+            Assert.Equal("Мария Петрова", dayView.SelectedAppointment.Title);
+            Assert.Equal(DateTime.Today.AddHours(10), dayView.SelectedAppointment.StartDate);
             Mouse(dayView, "OnMouseMove", 100, 180);
             Mouse(dayView, "OnMouseUp", 100, 180);
             var moved = ServiceFactory.Instance.SystemService.Find<Assignment>().Single();
