@@ -48,6 +48,10 @@ namespace SelmeNia.Tests
             ApplicationConfiguration.SystemSettings["patientRoot"] = "Patients";
             ApplicationConfiguration.SystemSettings["defaultManipulation"] = "Преглед";
             ApplicationConfiguration.PatientDefaultDocuments["consent"] = "PatientConsent.txt";
+            // The signing and the PDF export show their message box from a pool thread, which
+            // WinForms would leave with its synchronization context: a later web request whose
+            // continuation runs there would wait for good. Mono's switch holds for every thread.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
         }
 
         public new void Dispose()
@@ -57,6 +61,7 @@ namespace SelmeNia.Tests
             ApplicationConfiguration.PatientDefaultDocuments.Remove("consent");
             ApplicationConfiguration.SystemSettings["patientRoot"] = patientRoot;
             Environment.CurrentDirectory = currentDirectory;
+            WindowsFormsSynchronizationContext.AutoInstall = true;
             base.Dispose();
         }
 
