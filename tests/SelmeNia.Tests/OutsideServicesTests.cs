@@ -5,13 +5,14 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
+using System.Windows.Forms;
 using BusinessObjects;
 using SystemService;
 using Xunit;
 
 namespace SelmeNia.Tests
 {
-    public class OutsideServicesTests
+    public class OutsideServicesTests : TestDatabase
     {
         private static readonly string RepoRoot = FindRepoRoot();
 
@@ -97,6 +98,42 @@ namespace SelmeNia.Tests
             {
                 Directory.Delete(folder, true);
             }
+        }
+
+        [Fact]
+        public void TheUpdateCheckDownloadsAndStartsTheInstallerWhenTheServersVersionIsNewer()
+        {
+            // The stand-in's version.html names a version newer than MainForm.VersionDate.
+            int port = FreePort();
+            string programFolder = Environment.CurrentDirectory;
+            // The installer is downloaded into the program's folder and started from there.
+            Environment.CurrentDirectory = Folder;
+            try
+            {
+                using (new LocalServer(port, string.Format("-m http.server --bind 127.0.0.1 {0} --directory \"{1}\"", port, Path.Combine(RepoRoot, "stubs", "UpdateServer"))))
+                // InstallUpdates closes MainForm.Instance after starting the installer (it exits nothing else).
+                using (new MainForm())
+                using (var form = new CheckForUpdatesForm())
+                {
+                    ApplicationConfiguration.SystemSettings["updatesUrl"] = "http://127.0.0.1:" + port + "/";
+                    form.Show();
+                    OpenForms.AnswerMessageBox(() => OpenForms.Click(form, "btnCheckForUpdates"), DialogResult.OK);
+                    // The download ends in a message box; once it is closed, the installer is started.
+                    string done = OpenForms.ReadMessageBox(() =>
+                    {
+                        for (var until = DateTime.Now.AddSeconds(20); !File.Exists("installer-started.txt") && DateTime.Now < until; Thread.Sleep(10))
+                            Application.DoEvents();
+                    });
+
+                    Assert.StartsWith("Изтеглянето приключи успешно", done);
+                }
+            }
+            finally
+            {
+                Environment.CurrentDirectory = programFolder;
+            }
+            Assert.Equal(File.ReadAllBytes(Path.Combine(RepoRoot, "stubs", "UpdateServer", "MediDentAutoSP.exe")), File.ReadAllBytes(Path.Combine(Folder, "MediDentAutoSP.exe")));
+            Assert.True(File.Exists(Path.Combine(Folder, "installer-started.txt")));
         }
 
         [Fact]
