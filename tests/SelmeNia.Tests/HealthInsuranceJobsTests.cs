@@ -5,6 +5,8 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Security.Cryptography;
+using System.Security.Cryptography.Pkcs;
 using System.Security.Cryptography.X509Certificates;
 using System.Threading;
 using System.Windows.Forms;
@@ -46,6 +48,10 @@ namespace SelmeNia.Tests
             ApplicationConfiguration.SystemSettings["patientRoot"] = "Patients";
             ApplicationConfiguration.SystemSettings["defaultManipulation"] = "Преглед";
             ApplicationConfiguration.PatientDefaultDocuments["consent"] = "PatientConsent.txt";
+            // The signing and the PDF export show their message box from a pool thread, which
+            // WinForms would leave with its synchronization context: a later web request whose
+            // continuation runs there would wait for good. Mono's switch holds for every thread.
+            WindowsFormsSynchronizationContext.AutoInstall = false;
         }
 
         public new void Dispose()
@@ -55,6 +61,7 @@ namespace SelmeNia.Tests
             ApplicationConfiguration.PatientDefaultDocuments.Remove("consent");
             ApplicationConfiguration.SystemSettings["patientRoot"] = patientRoot;
             Environment.CurrentDirectory = currentDirectory;
+            WindowsFormsSynchronizationContext.AutoInstall = true;
             base.Dispose();
         }
 
@@ -116,6 +123,48 @@ namespace SelmeNia.Tests
             var visit = ServiceFactory.Instance.SystemService.Find<Assignment>().Single();
             Assert.Equal(0, visit.AmbSheetId);
             Assert.Empty(visit.Manipulations);
+        }
+
+        [Fact]
+        public void TheListsExportTheSheetsAsPdfFilesIntoTheChosenFolder()
+        {
+            var dentist = SavedDentist();
+            var patient = SavedPatient("Мария", "8001011234");
+            var day = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
+            SavedVisit(patient, dentist, day, NewSheet(dentist), SavedHIManipulation("10112", 20m));
+            string folder = Directory.CreateDirectory(Path.Combine(Folder, "pdf")).FullName;
+            string asked = null;
+
+            // "Амбулаторни листове..." of MainForm: the month's sheets, exported into the folder
+            // chosen in the folder dialog; the export then asks whether to sign the files.
+            WhenShown<AmbListsForm>(lists =>
+            {
+                Private<DateTimePicker>(lists, "fromDatePicker").Value = day;
+                Private<DateTimePicker>(lists, "toDatePicker").Value = day.AddMonths(1).AddDays(-1);
+                Private<Button>(lists, "showButton").PerformClick();
+                WhenShown<Form>(folders =>
+                {
+                    ((FolderBrowserDialog)folders.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(folders)).SelectedPath = folder;
+                    folders.Controls.OfType<Button>().Single(b => b.Text == "OK").PerformClick();
+                }, folders => folders.GetType().Name == "DialogForm");
+                WhenShown<Form>(box =>
+                {
+                    asked = OpenForms.MessageBoxText(box);
+                    box.Controls.OfType<Button>().Single(b => b.Text.Replace("&", string.Empty) == "No").PerformClick();
+                    lists.Close();
+                }, box => box.GetType().Name == "MessageBoxForm");
+                Private<Button>(lists, "exportAsPDFButton").PerformClick();
+            });
+            using (var lists = new AmbListsForm())
+            {
+                lists.ShowDialog();
+            }
+
+            Assert.StartsWith("Искате ли експортираните файлове да се подпишат", asked);
+            // The form names the file "<folder>\<sheet number>.pdf"; on Mono the backslash stays in the name.
+            string text = File.ReadAllText(folder + "\\1.pdf");
+            Assert.Contains("8001011234", text);
+            Assert.Contains("Мария", text);
         }
 
         [Fact]
@@ -270,6 +319,9 @@ namespace SelmeNia.Tests
             var document = (PatientDocument)added.Documents.Cast<object>().Single();
             Assert.Equal("consent", document.DisplayName);
             Assert.Equal("Съгласие", File.ReadAllText(document.Path));
+            // The patient's file lists it.
+            var file = Shown(new PatientFileForm(search.Patient));
+            Assert.Equal(new[] { "consent" }, Private<ListView>(file, "documentsList").Items.Cast<ListViewItem>().Select(i => i.Text));
         }
 
         [Fact]
@@ -290,22 +342,79 @@ namespace SelmeNia.Tests
         }
 
         [Fact]
-        public void TheCertificateChooserListsTheCertificatesOfTheMachinesStores()
+        public void TheSigningDialogSignsAFileWithACertificateOfTheUsersStore()
         {
-            int certificates = 0;
-            foreach (var location in new[] { StoreLocation.LocalMachine, StoreLocation.CurrentUser })
+            // A certificate with its private key in the user's personal store, which the chooser
+            // opens (on Mono the folder MY).
+            var pfx = new Mono.Security.X509.PKCS12(File.ReadAllBytes(Path.Combine(Path.GetDirectoryName(typeof(HealthInsuranceJobsTests).Assembly.Location), "signer.pfx")), "test");
+            var certificate = pfx.Certificates[0];
+            certificate.RSA = (RSA)pfx.Keys[0];
+            var store = Mono.Security.X509.X509StoreManager.CurrentUser.Open("MY", true);
+            store.Import(certificate);
+            string document = Path.Combine(Folder, "card.txt");
+            File.WriteAllText(document, "Амбулаторен лист");
+            string[] listed = null;
+            string said = null;
+            try
             {
-                var store = new X509Store(location);
-                store.Open(OpenFlags.ReadOnly);
-                certificates += store.Certificates.Count;
-                store.Close();
+                SavedDentist();
+                var main = Shown(new MainForm());
+                WhenShown<DigitalSignerForm>(signer =>
+                {
+                    // The file dialog of "Изберете документ или документи...": the document's path typed,
+                    // then Open. Mono's dialog opens in the folder it last showed, kept in its config;
+                    // that of an earlier test is gone, so it opens in the current folder instead.
+                    typeof(Form).Assembly.GetType("System.Windows.Forms.MWFConfig").GetMethod("RemoveClass").Invoke(null, new object[] { "FileDialog" });
+                    WhenShown<Form>(files =>
+                    {
+                        object dialog = files.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(files);
+                        Func<string, object> field = name => typeof(FileDialog).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(dialog);
+                        ((ComboBox)field("fileNameComboBox")).Text = document;
+                        ((Button)field("openSaveButton")).PerformClick();
+                    }, files => files.GetType().Name == "DialogForm");
+                    Private<Button>(signer, "chooseDocumentButton").PerformClick();
+                    WhenShown<ChooseCertificateForm>(chooser =>
+                    {
+                        var certificates = Private<ListView>(chooser, "certificateList").Items.Cast<ListViewItem>().ToList();
+                        listed = certificates.Select(i => i.Text).ToArray();
+                        var mine = certificates.FirstOrDefault(i => i.Text == "SelmeNia Test Signer");
+                        if (mine == null)
+                        {
+                            chooser.Close();
+                            return;
+                        }
+                        mine.Selected = true;
+                        Private<Button>(chooser, "okButton").PerformClick();
+                    });
+                    // The file is signed in the background, which then shows its message box.
+                    WhenShown<Form>(box =>
+                    {
+                        said = OpenForms.MessageBoxText(box);
+                        box.Controls.OfType<Button>().Single().PerformClick();
+                        signer.Close();
+                    }, box => box.GetType().Name == "MessageBoxForm");
+                    Private<Button>(signer, "chooseCertificate").PerformClick();
+                    if (listed == null || !listed.Contains("SelmeNia Test Signer"))
+                    {
+                        signer.Close();
+                    }
+                });
+                // "Настройки" -> "Подписване с електронен подпис..." of MainForm.
+                ((ToolStripDropDownItem)Private<ToolStrip>(main, "mainToolStrip").Items["miscMenu"]).DropDownItems["digitalSignToolStripMenuItem"].PerformClick();
+            }
+            finally
+            {
+                store.Remove(certificate);
+                var key = new CspParameters { KeyContainerName = Mono.Security.Cryptography.CryptoConvert.ToHex(certificate.Hash) };
+                new RSACryptoServiceProvider(key) { PersistKeyInCsp = false }.Clear();
             }
 
-            // "Подписване..." of DigitalSignerForm.
-            var chooser = Shown(new ChooseCertificateForm());
-
-            Assert.Equal(certificates, Private<ListView>(chooser, "certificateList").Items.Count);
-            Assert.False(Private<Button>(chooser, "okButton").Enabled);
+            Assert.Contains("SelmeNia Test Signer", listed);
+            Assert.Equal("Подписването беше извършено успешно.", said);
+            var signature = new SignedCms(new ContentInfo(File.ReadAllBytes(document)), true);
+            signature.Decode(File.ReadAllBytes(document + ".p7s"));
+            signature.CheckSignature(true);
+            Assert.Equal(new X509Certificate2(certificate.RawData).Thumbprint, signature.SignerInfos[0].Certificate.Thumbprint);
         }
 
         private static Dentist SavedDentist(string firstName = "Иван")
