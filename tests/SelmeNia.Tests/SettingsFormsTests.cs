@@ -189,6 +189,29 @@ namespace SelmeNia.Tests
         }
 
         [Fact]
+        public void ThePricesTypedByHandForAFundPaidActivityAreTheActivitysPrices()
+        {
+            SmallCacheHolder.Instance.Save<Manipulation>(new HealthInsuranceManipulation { Name = "Обстоен преглед", Code = "101", HIPrice = 20 });
+            CreateCaches();
+            using (var form = new AppointmentManipulationsForm(new Assignment()))
+            {
+                form.Show();
+                Private<ComboBox>(form, "manipulationsList").SelectedIndex = 0;
+                // The HI price box is disabled: the advanced button's dialog is the way to change it.
+                OpenForms.AnswerModal<ManualPriceEditForm>(() => Private<Button>(form, "advancedButton").PerformClick(), prices =>
+                {
+                    Private<TextBox>(prices, "priceText").Text = "45.50";
+                    Private<TextBox>(prices, "hiPriceText").Text = "12";
+                    Private<Button>(prices, "okButton").PerformClick();
+                });
+                Private<Button>(form, "okButton").PerformClick();
+
+                var activity = form.AppointmentManipulation;
+                Assert.Equal(new[] { 45.50m, 12m }, new[] { activity.Price, activity.HIPrice });
+            }
+        }
+
+        [Fact]
         public void ADiagnoseAddedAndEditedInTheListIsStoredWithItsDetails()
         {
             CreateCaches();
