@@ -124,25 +124,10 @@ namespace SelmeNia
                 plane1List.Items.Add(plane);
                 plane2List.Items.Add(plane);
             }
-            Select(plane1List, AngleDefinition.PlaneDefinition1);
-            Select(plane2List, AngleDefinition.PlaneDefinition2);
+            plane1List.SelectedItem = AngleDefinition.PlaneDefinition1;
+            plane2List.SelectedItem = AngleDefinition.PlaneDefinition2;
             minimumNormUpDown.Value = (decimal)AngleDefinition.MinimumNorm;
             maximumNormUpDown.Value = (decimal)AngleDefinition.MaximumNorm;
-        }
-
-        /// <summary>
-        /// A saved angle loads its planes apart from the definition's list, so they are matched
-        /// by id as well as by reference.
-        /// </summary>
-        private static void Select(ComboBox list, PlaneDefinition selected)
-        {
-            foreach (PlaneDefinition plane in list.Items)
-            {
-                if (selected != null && (plane == selected || (plane.PlaneDefinitionId > 0 && plane.PlaneDefinitionId == selected.PlaneDefinitionId)))
-                {
-                    list.SelectedItem = plane;
-                }
-            }
         }
 
         private void okButton_Click(object sender, EventArgs e)

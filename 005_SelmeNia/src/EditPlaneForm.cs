@@ -140,27 +140,12 @@ namespace SelmeNia
                 point1List.Items.Add(point);
                 point2List.Items.Add(point);
             }
-            Select(point1List, PlaneDefinition.PointDefinition1);
-            Select(point2List, PlaneDefinition.PointDefinition2);
+            point1List.SelectedItem = PlaneDefinition.PointDefinition1;
+            point2List.SelectedItem = PlaneDefinition.PointDefinition2;
             patternList.SelectedIndex = (int)PlaneDefinition.DrawingPattern;
             dbColor = PlaneDefinition.DBColor;
             colorPanel.BackColor = dbColor == 0 ? SystemColors.Control : Color.FromArgb(dbColor);
             lengthCheck.Checked = PlaneDefinition.MustCalculateLength;
-        }
-
-        /// <summary>
-        /// A saved plane loads its points apart from the definition's list, so they are matched by
-        /// id as well as by reference.
-        /// </summary>
-        private static void Select(ComboBox list, PointDefinition selected)
-        {
-            foreach (PointDefinition point in list.Items)
-            {
-                if (selected != null && (point == selected || (point.PointDefinitionId > 0 && point.PointDefinitionId == selected.PointDefinitionId)))
-                {
-                    list.SelectedItem = point;
-                }
-            }
         }
 
         private void colorPanel_Click(object sender, EventArgs e)

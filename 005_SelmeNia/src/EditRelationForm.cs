@@ -105,23 +105,8 @@ namespace SelmeNia
                 plane1List.Items.Add(plane);
                 plane2List.Items.Add(plane);
             }
-            Select(plane1List, RelationDefinition.PlaneDefinition1);
-            Select(plane2List, RelationDefinition.PlaneDefinition2);
-        }
-
-        /// <summary>
-        /// A saved relation loads its planes apart from the definition's list, so they are matched
-        /// by id as well as by reference.
-        /// </summary>
-        private static void Select(ComboBox list, PlaneDefinition selected)
-        {
-            foreach (PlaneDefinition plane in list.Items)
-            {
-                if (selected != null && (plane == selected || (plane.PlaneDefinitionId > 0 && plane.PlaneDefinitionId == selected.PlaneDefinitionId)))
-                {
-                    list.SelectedItem = plane;
-                }
-            }
+            plane1List.SelectedItem = RelationDefinition.PlaneDefinition1;
+            plane2List.SelectedItem = RelationDefinition.PlaneDefinition2;
         }
 
         private void okButton_Click(object sender, EventArgs e)
