@@ -80,6 +80,11 @@ namespace SelmeNia.Tests
             // find them.
             SmallCaches.Clear();
             Directory.Delete(Folder, true);
+            // A patient's folder is joined to the root with a backslash, which on Linux makes a sibling.
+            foreach (string patientFolder in Directory.GetDirectories(Path.GetTempPath(), Path.GetFileName(Folder) + "\\*"))
+            {
+                Directory.Delete(patientFolder, true);
+            }
         }
     }
 }
