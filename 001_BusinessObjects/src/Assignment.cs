@@ -65,10 +65,11 @@ namespace BusinessObjects
 
         public int AddPicture(AssignmentPictures picture)
         {
+            ArrayList list = Pictures;
             picture.AssignmentId = assignmentId;
             ISystemService service = ServiceFactory.Instance.SystemService;
             picture.PictureId = service.Add(picture);
-            pictures.Add(picture);
+            list.Add(picture);
             return picture.PictureId;
         }
 
@@ -87,10 +88,11 @@ namespace BusinessObjects
 
         public int AddRadiograph(AssignmentRadiograph picture)
         {
+            ArrayList list = Radiographs;
             picture.AssignmentId = assignmentId;
             ISystemService service = ServiceFactory.Instance.SystemService;
             picture.PictureId = service.Add(picture);
-            radiographs.Add(picture);
+            list.Add(picture);
             return picture.PictureId;
         }
 
