@@ -271,16 +271,18 @@ namespace BusinessObjects
         }
 
         /// <summary>
-        /// Unlike AddPicture and AddDocument, this goes through the Radiographs property, which
-        /// loads the list first if needed. If the list is loaded here, the new record may be
-        /// included twice.
+        /// Like AddPicture and AddDocument, the cached list is only extended when it was already
+        /// loaded; otherwise the next read of Radiographs fetches it, including this one.
         /// </summary>
         public int AddRadiograph(PatientRadiograph picture)
         {
             picture.PatientId = patientId;
             ISystemService service = SystemService.ServiceFactory.Instance.SystemService;
             picture.PictureId = service.Add(picture);
-            this.Radiographs.Add(picture);
+            if (radiographs != null)
+            {
+                radiographs.Add(picture);
+            }
             return picture.PictureId;
         }
 
