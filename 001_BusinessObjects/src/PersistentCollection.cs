@@ -249,6 +249,7 @@ namespace BusinessObjects
 		/// <param name="item"></param>
 		public void InsertAt( int index, T item )
 		{
+			item.ParentId = parentId;
 			items.Insert( index, item );
 		}
 
@@ -287,7 +288,12 @@ namespace BusinessObjects
 
 		bool System.Collections.Generic.ICollection<T>.Remove( T item )
 		{
-			return items.Remove( item );
+			bool removed = items.Remove( item );
+			if ( removed && item.Identity > 0 )
+			{
+				itemsToRemove.Add( item );
+			}
+			return removed;
 		}
 
 		public int Count
