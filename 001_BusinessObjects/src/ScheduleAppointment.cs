@@ -84,7 +84,7 @@ namespace BusinessObjects
             ManipulationsString = GetManipulationString(row);
             PatientId = Convert.ToInt32(row["PatientId"]);
             AssignmentLength = Convert.ToInt32(row["AssignmentLength"]);
-            Remark = (string)row["Remarks"];
+            Remark = Convert.ToString(row["Remarks"]);
         }
 
         private string GetManipulationString(DataRow row)
