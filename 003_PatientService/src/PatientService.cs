@@ -29,7 +29,7 @@ namespace PatientService
             foreach (string key in SystemService.ApplicationConfiguration.PatientDefaultDocuments.AllKeys)
             {
                 string value = SystemService.ApplicationConfiguration.PatientDefaultDocuments[key];
-                string destination = string.Format("{0}\\{1}", patientRoot, value);
+                string destination = string.Format("{0}\\{1}", patientRoot, Path.GetFileName(value));
 
                 // Overwrite is false, so File.Copy throws if the patient already has this
                 // document; entries copied before the failure stay on disk.
