@@ -225,16 +225,31 @@ namespace SelmeNia.Tests
             {
                 form.Show();
                 PlacePoints(form);
-                Answer<PlaneRotationForm>(() => Private<ToolStripButton>(form, "planeRotationButton").PerformClick(), f =>
+                Action rotate = () => Answer<PlaneRotationForm>(() => Private<ToolStripButton>(form, "planeRotationButton").PerformClick(), f =>
                 {
                     Private<ComboBox>(f, "planeToRotateList").SelectedIndex = 1;
                     Private<ComboBox>(f, "angleList").SelectedItem = 60;
                     OpenForms.Click(f, "rotateLabel");
                 });
+                var undo = Private<ToolStripButton>(form, "undoButton");
+                rotate();
 
                 Assert.Equal(60, double.Parse(AngleShown(form).Split('/')[0]), 1);
-                Private<ToolStripButton>(form, "undoButton").PerformClick();
+                undo.PerformClick();
                 Assert.Equal("45 / 135", AngleShown(form));
+
+                // Saved and then undone, the analysis is no longer the saved one: closing asks.
+                rotate();
+                Private<ToolStripButton>(form, "saveButton").PerformClick();
+                undo.PerformClick();
+                Assert.Equal("Анализът е променен. Да се запише ли?", OpenForms.ReadMessageBox(form.Close));
+                // That rotation replaced the undone one, so after the three placed points nothing
+                // is left to undo.
+                for (int i = 0; i < 3; i++)
+                {
+                    undo.PerformClick();
+                }
+                Assert.False(undo.Enabled);
             }
         }
     }

@@ -355,11 +355,14 @@ namespace AnalysisProcessor
         }
 
         /// <summary>
-        /// Appending always moves the pointer to the newest command; commands that were undone stay
-        /// in the list beyond it.
+        /// Appending always moves the pointer to the newest command; commands that were undone are
+        /// discarded first.
         /// </summary>
         public void AddActionCommand(IActionCommand actionCommand)
         {
+            if (lastSavedActionPointer > actionCommandPointer)
+                lastSavedActionPointer = -2;
+            actionCommands.RemoveRange(actionCommandPointer + 1, actionCommands.Count - actionCommandPointer - 1);
             actionCommands.Add(actionCommand);
             actionCommandPointer = actionCommands.Count - 1;
         }
@@ -424,9 +427,8 @@ namespace AnalysisProcessor
 
         public bool IsModified
         {
-            // Only counts steps past the save point; undoing to before the save point reports
-            // false even though the data differs from what was saved.
-            get { return lastSavedActionPointer < actionCommandPointer; }
+            // Any history position other than the save point counts as modified.
+            get { return lastSavedActionPointer != actionCommandPointer; }
         }
     }
 }
