@@ -47,8 +47,8 @@ namespace AnalysisProcessor
                 point.Rank = GetRank();
                 currentStructurePoints.Add(point);    
             }
-            // Starts on the last point, which is the one that is next to be placed.
-            index = currentStructurePoints.Count - 1;
+            // Starts on the trailing unset point, appending one if every point is already placed.
+            UpdateIndex();
         }
         
         /// <summary>
