@@ -78,11 +78,12 @@ namespace OrthoAnalysisBusinessObjects
             }
             set
             {
-                // Only a saved definition is accepted; this setter leaves analysisDefinitionId as
-                // it is.
+                // Only a saved definition is accepted; this setter also updates
+                // analysisDefinitionId to match it.
                 if (value.AnalysisDefinitionId <= 0)
                     throw new InvalidOperationException(
                         "Analysis cannot have unsaved AnalysisDefinition");
+                analysisDefinitionId = value.AnalysisDefinitionId;
                 definition = value;
             }
         }
