@@ -108,7 +108,10 @@ namespace OrthoAnalysisBusinessObjects
 						}
 						// DrawCurve needs at least two points and throws when the filtered list is
 						// shorter.
-						g.DrawCurve(structurePen, pointsToDraw.ToArray());
+						if(pointsToDraw.Count >= 2)
+						{
+							g.DrawCurve(structurePen, pointsToDraw.ToArray());
+						}
 
 						//Now draw the points if we should.
 						if(drawPoints)
