@@ -86,10 +86,12 @@ namespace OrthoAnalysisBusinessObjects
 			{
 				foreach (IPoint structurePoint in structure.StructurePoints)
 				{
-					// Structure points have no ContainsKey check, so a structure point added after
-					// the snapshot makes the dictionary throw KeyNotFoundException.
-					structurePoint.X = mementoData[structurePoint].X;
-					structurePoint.Y = mementoData[structurePoint].Y;
+					// Structure points that were not remembered keep their current position.
+					if (mementoData.ContainsKey(structurePoint))
+					{
+						structurePoint.X = mementoData[structurePoint].X;
+						structurePoint.Y = mementoData[structurePoint].Y;
+					}
 				}
 			}
 		}
