@@ -126,7 +126,7 @@ namespace SelmeNia
 				// combinations leave the data unchanged.
 				if (isChecked)
 				{
-					if (integration == null)
+					if (integration == null && !BusinessObjects.AmbNumberIntegration.AreDentistsIntegrated(this.dentist.DentistId, dentistToIntegrate.DentistId))
 					{
 						//integrate
 						CreateNewIntegration(this.dentist, dentistToIntegrate);
