@@ -206,8 +206,8 @@ namespace SelmeNia
         }
 
         /// <summary>
-        /// TextBox.Modified is true only after user edits. The check box has no such flag, so it is
-        /// compared with the stored value instead. Tooth statuses are not part of this check,
+        /// TextBox.Modified is true only after user edits. The check box and the date picker have no
+        /// such flag, so they are compared with the loaded values instead. Tooth statuses are not part of this check,
         /// because tooth clicks store them at once.
         /// </summary>
         bool ArePatientDetailsModified
@@ -237,6 +237,7 @@ namespace SelmeNia
                     this.allergyText.Modified ||
                     this.pastDiseasesText.Modified ||
                     this.currentDiseasesText.Modified ||
+                    this.dateOfBirthPicker.Value.Date != this.patient.Egn.DateOfBirth.Date ||
                     lncCheck.Checked != this.patient.IsPNF;
             }
         }
@@ -1111,6 +1112,7 @@ namespace SelmeNia
             // The query is deferred; FillManipulationsList replaces it with a sorted list.
             this.manipulations = manipulations;
             this.FillManipulationsList();
+            this.SetLettersButtonState();
         }
 
         private void viewAppointmentButton_Click(object sender, EventArgs e)
