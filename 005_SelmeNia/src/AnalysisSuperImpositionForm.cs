@@ -90,6 +90,7 @@ namespace SelmeNia
             // first, so the analyses draw over it.
             Graphics g = drawingPanel.CreateGraphics();
             g.Clear(Color.White);
+            g.Dispose();
             HighlightRotationCenterPoint();
             // One visitor is reused for all analyses. Colour and visibility are reset for each
             // analysis before it is visited. Analyses later in the list draw on top of earlier
