@@ -1048,7 +1048,10 @@ namespace SelmeNia
                 // Rebuilt from the assignment because an edit may change any column of any row.
                 FillManipulationsList();
                 UpdatePrice();
-                UpdateDuration();
+                if (SystemService.ApplicationConfiguration.SystemSettings["applyDurationToAppointment"] != "False")
+                {
+                    UpdateDuration();
+                }
                 UpdateAmbSheetButton();
                 UpdatePatientFieldForeColor();
                 UpdateManipulationsListBackColor();
@@ -1087,7 +1090,10 @@ namespace SelmeNia
                 FillManipulationsList();
             }
             UpdatePrice();
-            UpdateDuration();
+            if (SystemService.ApplicationConfiguration.SystemSettings["applyDurationToAppointment"] != "False")
+            {
+                UpdateDuration();
+            }
             SetManipulationButtonsState();
             UpdateAmbSheetButton();
             UpdatePatientFieldForeColor();
