@@ -44,14 +44,22 @@ namespace SelmeNia
                 // Commas become dots so both decimal marks parse under the invariant culture, e.g.
                 // "7,5" reads as 7.5.
                 string value = maxila[index].Trim().Replace(",", ".");
-                maxilaArray[index] = Convert.ToDouble(value, System.Globalization.CultureInfo.InvariantCulture);
+                if (!double.TryParse(value, System.Globalization.NumberStyles.Float | System.Globalization.NumberStyles.AllowThousands, System.Globalization.CultureInfo.InvariantCulture, out maxilaArray[index]))
+                {
+                    MessageBox.Show("Неправилни данни за ГЧ");
+                    return;
+                }
             }
 
             double[] mandibleArray = new double[12];
             for (int index = 0; index < 12; index++)
             {
                 string value = mandibula[index].Trim().Replace(",", ".");
-                mandibleArray[index] = Convert.ToDouble(value, System.Globalization.CultureInfo.InvariantCulture);
+                if (!double.TryParse(value, System.Globalization.NumberStyles.Float | System.Globalization.NumberStyles.AllowThousands, System.Globalization.CultureInfo.InvariantCulture, out mandibleArray[index]))
+                {
+                    MessageBox.Show("Неправилни данни за ДЧ");
+                    return;
+                }
             }
 
             // Bolton 6.
