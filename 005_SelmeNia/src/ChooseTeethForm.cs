@@ -258,6 +258,7 @@ namespace SelmeNia
             }
 
             toothInfo.Status = strNewStatus;
+            if (patient == null) return;
 
             if (toothInfo.PersistentToothStatus == null)
             {
