@@ -137,8 +137,12 @@ namespace SelmeNia
                     }
                     else
                     {
-                        // The cell is appended, so it reaches column index + 1 only if every
-                        // earlier dentist already has a cell in this row.
+                        // Earlier dentists without a cell in this row get empty cells first, so
+                        // the appended cell reaches column index + 1.
+                        while (item.SubItems.Count < index + 1)
+                        {
+                            item.SubItems.Add(CreateEmptySubitem(displayItem.Hour, displayItem.Minute, item.SubItems.Count - 1));
+                        }
                         ListViewItem.ListViewSubItem subitem = CreateSubitem(displayItem, index);
                         if (displayItem.Assignment != null && processed.Contains(displayItem.Assignment))
                         {
@@ -341,7 +345,7 @@ namespace SelmeNia
             else
             {
                 // insertAt is one past the index of the last row whose time is earlier.
-                int result = schedulesList.Items.Cast<ListViewItem>().Where(item2 => (item2.Tag as ScheduleRowData).Time < time).Select(item2 => item2.Index).LastOrDefault();
+                int result = schedulesList.Items.Cast<ListViewItem>().Where(item2 => (item2.Tag as ScheduleRowData).Time < time).Select(item2 => item2.Index).DefaultIfEmpty(-1).Last();
                 insertAt = result + 1;
                 return null;
             }
