@@ -243,6 +243,11 @@ namespace SelmeNia
                 MessageBox.Show("Трябва да изберете дефиниция от която ще се копира", "BrileVan", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return;
             }
+            if ((anglesCheck.Checked || relationsCheck.Checked) && !planesCheck.Checked)
+            {
+                MessageBox.Show("За да копирате ъгли или отношения трябва да маркирате и равнините", "BrileVan", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                return;
+            }
             // Points fill pointMapper, which planes read, and planes fill planeMapper, which
             // angles and relations read. That sets the order of the steps below. Both maps are
             // rebuilt on each run so that ids from an earlier source are not reused.

@@ -154,6 +154,34 @@ namespace SelmeNia.Tests
         }
 
         [Fact]
+        public void CopyingAnglesAsksForThePlanesTooAndThenCopiesTheWholeDefinition()
+        {
+            NewAnalysis();
+            // The copy button is offered only for a definition not yet stored.
+            var target = new AnalysisDefinition();
+            using (var editor = new EditAnalysisDefinitionForm { Definition = target })
+            {
+                editor.Show();
+                Private<TextBox>(editor, "nameText").Text = "Цел";
+                string refusal = null;
+                Answer<CopyAnalysisDefinitionForm>(() => Private<Button>(editor, "copyFromButton").PerformClick(), f =>
+                {
+                    Private<CheckBox>(f, "anglesCheck").Checked = true;
+                    refusal = OpenForms.ReadMessageBox(Private<Button>(f, "okButton").PerformClick);
+                    Private<CheckBox>(f, "planesCheck").Checked = true;
+                    Private<Button>(f, "okButton").PerformClick();
+                });
+                Assert.Equal("За да копирате ъгли или отношения трябва да маркирате и равнините", refusal);
+                Private<Button>(editor, "saveButton").PerformClick();
+            }
+
+            var copied = AnalysisDefinition.AllAnalysisDefinitions.Single(d => d.AnalysisDefinitionId == target.AnalysisDefinitionId);
+            Assert.Equal(new[] { "A", "B", "C" }, copied.PointDefinitions.Select(p => p.Name));
+            Assert.Equal(new[] { "AB", "BC" }, copied.PlaneDefinitions.Select(p => p.Name));
+            Assert.Equal("ABC:AB-BC", string.Join(",", copied.AngleDefinitions.Select(a => a.Name + ":" + a.PlaneDefinition1.Name + "-" + a.PlaneDefinition2.Name)));
+        }
+
+        [Fact]
         public void ANewAnalysisPlacesThePointsByClicksShowsTheAngleAndIsSavedWithItsPoints()
         {
             using (var form = new MainAnalysisForm(new AnalysisProcessor.AnalysisProcessor(NewAnalysis())))
