@@ -152,6 +152,11 @@ namespace SelmeNia
             MessageBox.Show("Амбулаторният номер трябва да е цяло число, по-голямо или равно на 0");
             okButton.Enabled = false;
          }
+         catch (OverflowException)
+         {
+            MessageBox.Show("Амбулаторният номер трябва да е цяло число, по-голямо или равно на 0");
+            okButton.Enabled = false;
+         }
       }
 
       private void integratedNumbersButton_Click(object sender, EventArgs e)
