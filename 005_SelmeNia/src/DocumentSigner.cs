@@ -179,9 +179,9 @@ namespace SelmeNia
 
             try
             {
-                // Passing true checks only the signature against the content, not the certificate
-                // chain, so an expired or untrusted certificate still passes.
-                signedCms.CheckSignature(true);
+                // Passing false checks the signature against the content and also validates the
+                // signer certificate and its chain.
+                signedCms.CheckSignature(false);
             }
             catch (CryptographicException e)
             {

@@ -351,6 +351,10 @@ namespace SelmeNia.Tests
             certificate.RSA = (RSA)pfx.Keys[0];
             var store = Mono.Security.X509.X509StoreManager.CurrentUser.Open("MY", true);
             store.Import(certificate);
+            // The signature is verified with its certificate chain, so the certificate, its own issuer,
+            // is also one of the user's trusted roots.
+            var roots = Mono.Security.X509.X509StoreManager.CurrentUser.TrustedRoot;
+            roots.Import(certificate);
             string document = Path.Combine(Folder, "card.txt");
             File.WriteAllText(document, "Амбулаторен лист");
             string[] listed = null;
@@ -405,6 +409,7 @@ namespace SelmeNia.Tests
             finally
             {
                 store.Remove(certificate);
+                roots.Remove(certificate);
                 var key = new CspParameters { KeyContainerName = Mono.Security.Cryptography.CryptoConvert.ToHex(certificate.Hash) };
                 new RSACryptoServiceProvider(key) { PersistKeyInCsp = false }.Clear();
             }
