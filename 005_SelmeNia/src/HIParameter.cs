@@ -55,9 +55,8 @@ namespace SelmeNia
         /// </summary>
         public bool Add(int code, decimal price)
         {
-            // codeList is filled lazily on the first Add. If Add is never called, codeList stays
-            // empty and GenerateDataTable throws on the first fixed-code lookup, so callers must
-            // add at least one entry before generating.
+            // codeList is filled lazily on the first Add. If Add is never called, GenerateDataTable
+            // fills it before reading, so a period with no entries reports zeros.
             if (codeList.Count == 0)
             {
                 InitCodeList();
@@ -85,6 +84,10 @@ namespace SelmeNia
 
         public DataTable GenerateDataTable()
         {
+            if (codeList.Count == 0)
+            {
+                InitCodeList();
+            }
             var dt = InitializeTableStructure();
             var row = dt.NewRow();
             FillRowValues(row);
