@@ -1494,6 +1494,7 @@ namespace SelmeNia
             if (MessageBox.Show("Да се запише ли направлението?", "MediDent", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
                 Save();
+                e.Cancel = DialogResult != DialogResult.OK;
             }
         }
 
@@ -1505,8 +1506,8 @@ namespace SelmeNia
                 LetterThree.LetterDate = DateTime.Today;
             }
 
-            // Empty or non-numeric text raises FormatException: a message is shown and saving
-            // continues with the previous number, 0 for a new referral. A number outside the Int32
+            // Empty or non-numeric text raises FormatException: a message is shown and nothing is
+            // stored, so the form stays open. A number outside the Int32
             // range raises OverflowException, which is not caught here.
             try
             {
@@ -1515,6 +1516,7 @@ namespace SelmeNia
             catch (FormatException)
             {
                 MessageBox.Show("Не е въведен коректен номер на направлението", "MediDent");
+                return;
             }
 
             LetterThree.CodeSIDP = codeSIDPText.Text;
