@@ -501,7 +501,12 @@ namespace SelmeNia
             // LargeImageList.
             ImageList list = new ImageList();
             list.ImageSize = new Size(80, 60);
+            ImageList previousList = pictureList.LargeImageList;
             pictureList.LargeImageList = list;
+            if (previousList != null)
+            {
+                previousList.Dispose();
+            }
           
             foreach (PatientRadiograph radiograph in selectedPatient.Radiographs)
             {
@@ -509,8 +514,10 @@ namespace SelmeNia
                 // than the patient has radiographs.
                 if (File.Exists(radiograph.PictureFile))
                 {
-                    Bitmap bmp = (Bitmap) Bitmap.FromFile(radiograph.PictureFile);
-                    list.Images.Add(bmp);
+                    using (Bitmap bmp = (Bitmap) Bitmap.FromFile(radiograph.PictureFile))
+                    {
+                        list.Images.Add(new Bitmap(bmp, list.ImageSize));
+                    }
                     ListViewItem item = new ListViewItem(radiograph.DisplayName);
                     // An image is added only together with its item, so the last image index
                     // always belongs to this item.
