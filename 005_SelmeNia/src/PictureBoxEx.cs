@@ -366,6 +366,7 @@ namespace SelmeNia
         // Changing the checkbox raises its CheckedChanged handler, which also copies the state
         // into isChecked and raises CheckedChanged.
         displayNameLabel.Checked = value;
+        changed = changed && (isChecked != value);
         isChecked = value;
 
         if (changed)
@@ -411,8 +412,21 @@ namespace SelmeNia
       GetImage getImageDelegate = (GetImage)result.AsyncState;
       // EndInvoke rethrows any exception raised inside SetPicture, such as a file that cannot be
       // read or decoded.
-      Image image = getImageDelegate.EndInvoke(result);
-      pictureBox.Image = image;
+      Image image;
+      try
+      {
+        image = getImageDelegate.EndInvoke(result);
+      }
+      catch (Exception)
+      {
+        // A file that cannot be loaded clears the picture box.
+        image = null;
+      }
+      // A control without a window yet has no thread to marshal to and is set directly.
+      if (InvokeRequired)
+        BeginInvoke((MethodInvoker)delegate { pictureBox.Image = image; });
+      else
+        pictureBox.Image = image;
     }
 
     /// <summary>
@@ -431,7 +445,7 @@ namespace SelmeNia
 
       // The thumbnail is a separate image, so it stays usable after the stream and the full image
       // are disposed here.
-      using (FileStream fileStream =  File.Open(fileName, FileMode.Open) )
+      using (FileStream fileStream =  File.Open(fileName, FileMode.Open, FileAccess.Read, FileShare.ReadWrite) )
       using (Image fullImage = Image.FromStream(fileStream))
       {
         int height;
