@@ -132,6 +132,7 @@ namespace SelmeNia {
 
         public void Clear() {
             flowPanel.Controls.Clear();
+            pictureBoxes.ForEach(p => p.Dispose());
             pictureBoxes.Clear();
         }
 
