@@ -806,6 +806,14 @@ namespace SelmeNia
             {
                 // Day remarks are loaded only in edit mode. In picker mode remarks stays null, and
                 // Load hides the panel with the save button.
+                if (saveRemarksButton.Enabled &&
+                    MessageBox.Show("Променили сте забележките за тази дата. " +
+                        "Искате ли те да се запишат?", "Запис на бележките",
+                        MessageBoxButtons.YesNo) == DialogResult.Yes)
+                {
+                    saveRemarksButton_Click(saveRemarksButton, EventArgs.Empty);
+                }
+                saveRemarksButton.Enabled = false;
                 Constraint constraint = new Constraint(new Expression(
                     "DentistId", "=", dentist.DentistId));
                 constraint.AddExpression(new Expression("RemarkDate", "=", datePicker.Value));
