@@ -52,6 +52,7 @@ namespace SelmeNia
             highLightTeethLink.Visible = true;
             foreach(var status in patient.TeethStatus) {
                 var toothInfo = GetToothInfo(status.ToothId);
+                toothInfo.PersistentToothStatus = null;
                 // Status is assigned before PersistentToothStatus is linked, so this load does not
                 // write the value back into the same record.
                 toothInfo.Status = status.StatusText;
@@ -296,6 +297,10 @@ namespace SelmeNia
                             toolTip.SetToolTip(tooth.Button, GetToolTip(currentTooltip, equipmentType.Date, equipmentType.Dentist, equipmentType.Diagnose, equipmentType.Manipulation));
                         }
                         catch (FormatException) {
+                        }
+                        catch (OverflowException) {
+                        }
+                        catch (InvalidOperationException) {
                         }
                     }
 
