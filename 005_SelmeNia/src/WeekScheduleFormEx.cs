@@ -298,8 +298,13 @@ namespace SelmeNia
                     }
                     else
                     {
-                        // Appending assumes the row already holds exactly one cell per earlier
-                        // day, because the new cell's column is its position in SubItems.
+                        // The row is first padded to one cell per earlier day, because the new
+                        // cell's column is its position in SubItems.
+                        for (int index = existing.SubItems.Count - 1; index < scheduleIndex; index++)
+                        {
+                            existing.SubItems.Add(this.CreateEmptySubitem(item.Hour, item.Minute, index));
+                        }
+
                         ListViewItem.ListViewSubItem subItem = this.CreateSubitem(item, scheduleIndex);
                         if ((item.Assignment != null) && displayedAppointments.Contains(item.Assignment))
                         {
