@@ -40,6 +40,7 @@ namespace SelmeNia
             // Subscribed only after both radios are set, so loading the current type does not fire
             // the handler and replace the dentist's schedule with a fresh one.
             this.dayOfWeekRadio.CheckedChanged+=new EventHandler(dayOfWeekRadio_CheckedChanged);
+            this.FormClosing += new FormClosingEventHandler(RestoreWorktimeOnClose);
             this.SetEditWorktimeItemsButtonState();
         }
 
@@ -79,6 +80,14 @@ namespace SelmeNia
         {
             this.dentist.Worktime = this.originalWorktime;
             this.DialogResult = DialogResult.Cancel;
+        }
+
+        private void RestoreWorktimeOnClose(object sender, FormClosingEventArgs e)
+        {
+            if (this.DialogResult != DialogResult.OK)
+            {
+                this.dentist.Worktime = this.originalWorktime;
+            }
         }
 
         private void okButton_Click(object sender, EventArgs e)
