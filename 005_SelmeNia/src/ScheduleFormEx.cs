@@ -95,6 +95,14 @@ namespace SelmeNia
         /// </summary>
         private void LoadRemarks()
         {
+            // Remarks typed for the date shown before are offered for saving first.
+            if (saveRemarksButton.Enabled &&
+                MessageBox.Show("Променили сте забележките за тази дата. Искате ли те да се запишат?", "Запис на бележките",
+                    MessageBoxButtons.YesNo) == DialogResult.Yes)
+            {
+                saveRemarksButton_Click(saveRemarksButton, EventArgs.Empty);
+            }
+            saveRemarksButton.Enabled = false;
             Constraint constraint = new Constraint(new Expression("DentistId", "=", dentist.DentistId));
             constraint.AddExpression(new Expression("RemarkDate", "=", SelectedDate));
             System.Collections.ArrayList dailyRemarks = service.Find(typeof(DailyRemarks), constraint);
