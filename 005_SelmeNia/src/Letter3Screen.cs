@@ -1506,14 +1506,13 @@ namespace SelmeNia
                 LetterThree.LetterDate = DateTime.Today;
             }
 
-            // Empty or non-numeric text raises FormatException: a message is shown and nothing is
-            // stored, so the form stays open. A number outside the Int32
-            // range raises OverflowException, which is not caught here.
+            // Empty or non-numeric text, or a number outside the Int32 range: a message is shown
+            // and nothing is stored, so the form stays open.
             try
             {
                 LetterThree.LetterNumber = Convert.ToInt32(letterNumberText.Text);
             }
-            catch (FormatException)
+            catch (Exception ex) when (ex is FormatException || ex is OverflowException)
             {
                 MessageBox.Show("Не е въведен коректен номер на направлението", "MediDent");
                 return;

@@ -270,7 +270,7 @@ namespace SelmeNia
 					// does not parse shows an error and returns before this referral is added or
 					// updated.
 					mdd1.LetterNumber = Convert.ToInt32(mddLetterNumber.Text.Trim());
-				} catch (FormatException) {
+				} catch (Exception ex) when (ex is FormatException || ex is OverflowException) {
 					MessageBox.Show("Неправилно въведен номер на бланка за МДД","MediDent",MessageBoxButtons.OK,MessageBoxIcon.Error);
 					return;
 				}
@@ -316,7 +316,7 @@ namespace SelmeNia
 				mdd2.AmbSheetId = sheet.AmbSheetId;
 				try {
 					mdd2.LetterNumber = Convert.ToInt32(mdd2LetterNumber.Text.Trim());
-				} catch (FormatException) {
+				} catch (Exception ex) when (ex is FormatException || ex is OverflowException) {
 					MessageBox.Show("Неправилно въведен номер на бланка за МДД","MediDent",MessageBoxButtons.OK,MessageBoxIcon.Error);
 					return;
 				}
@@ -447,7 +447,7 @@ namespace SelmeNia
 					// On a parse failure, the fields assigned above remain changed on the
 					// in-memory object, but nothing is written.
 					letterThree.LetterNumber = Convert.ToInt32(letterNumberText.Text.Trim());
-				} catch (FormatException) {
+				} catch (Exception ex) when (ex is FormatException || ex is OverflowException) {
 					MessageBox.Show("Неправилно въведен номер на бланка 3 / 3А / 6","MediDent",MessageBoxButtons.OK,MessageBoxIcon.Error);
 					return;
 				}
