@@ -12,13 +12,13 @@ namespace BusinessObjects
     public class WorktimeOddEven : Worktime {
         protected override int ItemCounterStart {
             get {
-                return 8;
+                return WorktimeItem.ODD_DAYS;
             }
         }
 
         protected override int ItemCounterEnd {
             get {
-                return 9;
+                return WorktimeItem.EVEN_DAYS;
             }
         }
 
