@@ -13,7 +13,7 @@ using Xunit;
 namespace SelmeNia.Tests
 {
     /// <summary>
-    /// The forms that the settings, dentist and appointment jobs open (issue 9): what is typed into
+    /// The forms that the settings, dentist and appointment jobs open: what is typed into
     /// each comes back from the database, or from the property its caller reads.
     /// </summary>
     public class SettingsFormsTests : TestDatabase
