@@ -40,7 +40,7 @@ namespace BusinessObjects
         /// </summary>
         private IEnumerable<PersistentPropertyInfo> GetPersistentProperties(Type type)
         {
-            List<PersistentPropertyInfo> candidateControls = new List<PersistentPropertyInfo>();
+            List<PersistentPropertyInfo> persistentProperties = new List<PersistentPropertyInfo>();
             foreach (PropertyInfo info in type.GetProperties())
             {
                 object[] attributes = info.GetCustomAttributes(typeof(DBDescriptorAttribute), false);
@@ -49,23 +49,23 @@ namespace BusinessObjects
                     continue;
                 }
 
-                PersistentPropertyInfo pinfo = new PersistentPropertyInfo();
+                PersistentPropertyInfo property = new PersistentPropertyInfo();
                 DBDescriptorAttribute attribute = attributes[0] as DBDescriptorAttribute;
                 string name = String.IsNullOrEmpty(attribute.Field) ? info.Name : attribute.Field;
 
                 bool indexed;
                 // indexed is computed here but not copied into the result.
-                string type_ = GetDBType(info.PropertyType, attribute, out indexed);
+                string dbType = GetDBType(info.PropertyType, attribute, out indexed);
 
-                pinfo.Name = name;
-                pinfo.Info = info;
-                pinfo.DBType = type_;
-                pinfo.Identity = attribute.IsIdentity;
+                property.Name = name;
+                property.Info = info;
+                property.DBType = dbType;
+                property.Identity = attribute.IsIdentity;
 
-                candidateControls.Add(pinfo);
+                persistentProperties.Add(property);
             }
 
-            return candidateControls;
+            return persistentProperties;
         }
 
         private string GetDBType(Type type, DBDescriptorAttribute dbDescriptor, out bool indexed)

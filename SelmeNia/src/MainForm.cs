@@ -310,14 +310,14 @@ namespace SelmeNia
 
     private void reportPeriodButton_Click(object sender, EventArgs e)
     {
-      var cntr = new DentistPeriodByTimeController();
-      cntr.ShowDialog();
+      var form = new DentistPeriodByTimeController();
+      form.ShowDialog();
     }
 
     private void calculatorItem_Click(object sender, EventArgs e)
     {
-      var cntr = new CalculatorForm();
-      cntr.ShowDialog();
+      var form = new CalculatorForm();
+      form.ShowDialog();
     }
 
     private void aboutMenuItem_Click(object sender, EventArgs e)
@@ -532,9 +532,9 @@ namespace SelmeNia
       // The sender is a MenuItem, not a ToolStripItem.
       var item = sender as MenuItem;
       var analysis = item.Tag as OrthoAnalysisBusinessObjects.Analysis;
-      var ap = new AnalysisProcessor.AnalysisProcessor(analysis);
-      var mcf = new MainAnalysisForm(ap);
-      mcf.ShowDialog();
+      var processor = new AnalysisProcessor.AnalysisProcessor(analysis);
+      var analysisForm = new MainAnalysisForm(processor);
+      analysisForm.ShowDialog();
     }
 
     public List<OrthoAnalysisBusinessObjects.Analysis> RecentAnalysisList
@@ -630,9 +630,9 @@ namespace SelmeNia
         a.PatientId = form.SelectedPatient.PatientId;
         a.RadiographId = form.SelectedRadiograph.PictureId;
         a.AnalysisDefinitionId = form.Definition.AnalysisDefinitionId;
-        var ap = new AnalysisProcessor.AnalysisProcessor(a);
-        var cf = new MainAnalysisForm(ap);
-        cf.ShowDialog();
+        var processor = new AnalysisProcessor.AnalysisProcessor(a);
+        var analysisForm = new MainAnalysisForm(processor);
+        analysisForm.ShowDialog();
       }
     }
 

@@ -365,8 +365,8 @@ namespace SelmeNia {
 		}
 
 		private void manipulationScopeButton_Click(object sender, EventArgs e) {
-			var admin = new ManipulationScopeDetailsForm(this.manipulation);
-			admin.ShowDialog();
+			var scopeForm = new ManipulationScopeDetailsForm(this.manipulation);
+			scopeForm.ShowDialog();
 		}
 	}
 }

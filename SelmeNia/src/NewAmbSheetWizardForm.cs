@@ -926,9 +926,9 @@ namespace SelmeNia
             // and save at once, so AmbSheetId holds the stored id that is returned.
             if (prevAmbSheetId <= 0)
             {
-                AmbSheet test = new AmbSheet() { AmbNumber = SelectedDentist.CurrentAmbNumber.MoveToNextValue() };
-                test.Save();
-                prevAmbSheetId = test.AmbSheetId;
+                AmbSheet newSheet = new AmbSheet() { AmbNumber = SelectedDentist.CurrentAmbNumber.MoveToNextValue() };
+                newSheet.Save();
+                prevAmbSheetId = newSheet.AmbSheetId;
             }
 
 
@@ -952,9 +952,9 @@ namespace SelmeNia
             var allHIManipulations = GetThisMonthHIManipulations();
 
             int ambSheetId = GenerateAmbSheetRecord();
-            int docummentNumber = AmbSheet.FindById(ambSheetId).AmbNumber;
+            int ambNumber = AmbSheet.FindById(ambSheetId).AmbNumber;
 
-            AmbSheetBlankForm blankForm = new AmbSheetBlankForm(docummentNumber, SelectedDentist, patient, ambSheetId, allHIManipulations);
+            AmbSheetBlankForm blankForm = new AmbSheetBlankForm(ambNumber, SelectedDentist, patient, ambSheetId, allHIManipulations);
             // With no health-insurance work in the month, the blank form gets the month's bounds
             // to date itself.
             if (allHIManipulations.Count() == 0)

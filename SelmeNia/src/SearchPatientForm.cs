@@ -580,8 +580,8 @@ namespace SelmeNia
                 {
                     // Tooth status rows are deleted even when none are loaded, so a new instance
                     // stands in for the type.
-                    ToothStatus registration = new ToothStatus();
-                    service.Delete(registration, new Constraint(new Expression("PatientId", "=", (double)patient.PatientId)));
+                    ToothStatus toothStatus = new ToothStatus();
+                    service.Delete(toothStatus, new Constraint(new Expression("PatientId", "=", (double)patient.PatientId)));
                 }
 
                 // The patient's files on disk are removed before the patient row.
