@@ -76,7 +76,7 @@ namespace BusinessObjects
             }
             else
             {
-                service.Update(item, new Constraint(new Expression(identityField, "=", (double)item.Identity)));
+                service.Update(item, new Constraint(new Expression(identityField, "=", item.Identity)));
             }
 
             // after save assitional processing
@@ -102,7 +102,7 @@ namespace BusinessObjects
                 // The record limit is set on the shared service object and always restored to
                 // int.MaxValue in finally, so later queries are not cut to one row.
                 service.MaxRecordCount = 1;
-                Constraint constraint = new Constraint(new Expression(identityField, "=", (double)id));
+                Constraint constraint = new Constraint(new Expression(identityField, "=", id));
                 List<T> items = service.Find<T>(constraint);
                 if (items.Count == 1)
                 {
@@ -132,7 +132,7 @@ namespace BusinessObjects
             else
             {
                 // Without a type-specific filter every row with a positive identity is loaded.
-                constraint = new Constraint(new Expression(identityField, ">", (double)0));
+                constraint = new Constraint(new Expression(identityField, ">", 0));
             }
 
             if (!String.IsNullOrEmpty(this.orderByString))

@@ -132,7 +132,7 @@ namespace BusinessObjects
             }
             else
             {
-                service.Update(item, new Constraint(new Expression(item.IdentityField, "=", (double)item.Identity)));
+                service.Update(item, new Constraint(new Expression(item.IdentityField, "=", item.Identity)));
             }
 
             // after save assitional processing
@@ -153,7 +153,7 @@ namespace BusinessObjects
 
             // A fresh T is created only to learn the name of its identity column.
             T item = new T();
-            Constraint constraint = new Constraint(new Expression(item.IdentityField, "=", (double)id));
+            Constraint constraint = new Constraint(new Expression(item.IdentityField, "=", id));
             List<T> items = ServiceFactory.Instance.SystemService.Find<T>(constraint);
             // Zero or several matches are both treated as not found and throw.
             if (items.Count == 1)

@@ -87,10 +87,10 @@ namespace BusinessObjects
             // The type column is refreshed from the class before saving so the builder recreates
             // the same class later.
             DBWorktimeType = (int)this.WorkTimeType;
-            Constraint constraint = new Constraint(new Expression("DentistId", "=", (double)DentistId));
+            Constraint constraint = new Constraint(new Expression("DentistId", "=", DentistId));
             if (WorktimeId > 0)
             {
-                constraint.AddExpression(new Expression("WorktimeId", "<>", (double)WorktimeId));
+                constraint.AddExpression(new Expression("WorktimeId", "<>", WorktimeId));
             }
 
             // Every other schedule of this dentist is deleted first, so a dentist keeps only one
@@ -107,7 +107,7 @@ namespace BusinessObjects
                 // Items are loaded before the old item rows are deleted, otherwise a later load
                 // would find none.
                 EnsureItems();
-                Constraint clauseForPK = new Constraint(new Expression("WorktimeId", "=", (double)WorktimeId));
+                Constraint clauseForPK = new Constraint(new Expression("WorktimeId", "=", WorktimeId));
                 service.Delete(new WorktimeItem(), clauseForPK);
                 service.Update(this, clauseForPK);
             }
@@ -216,7 +216,7 @@ namespace BusinessObjects
                 return;
             }
 
-            Constraint constraintForPK = new Constraint(new Expression("WorktimeId", "=", (double)WorktimeId));
+            Constraint constraintForPK = new Constraint(new Expression("WorktimeId", "=", WorktimeId));
             // Item rows are deleted before the schedule row they belong to.
             service.Delete(new WorktimeItem(), constraintForPK);
             service.Delete(this, constraintForPK);
@@ -272,7 +272,7 @@ namespace BusinessObjects
 
         private void LoadItemsFromDB()
         {
-            Constraint constraint = new Constraint(new Expression("WorktimeId", "=", (double)this.WorktimeId));
+            Constraint constraint = new Constraint(new Expression("WorktimeId", "=", this.WorktimeId));
             List<WorktimeItem> dbItemsList = SystemService.ServiceFactory.Instance.SystemService.Find<WorktimeItem>(constraint);
             CheckLoadedItemsAreCorrect(dbItemsList);
             items = dbItemsList;

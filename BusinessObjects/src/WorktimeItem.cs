@@ -122,7 +122,7 @@ namespace BusinessObjects
             }
             else
             {
-                service.Update(this, new Common.Constraint(new Expression("WorktimeItemId", "=", (double)WorktimeItemId)));
+                service.Update(this, new Common.Constraint(new Expression("WorktimeItemId", "=", WorktimeItemId)));
             }
         }
 

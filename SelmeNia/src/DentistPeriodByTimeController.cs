@@ -66,8 +66,8 @@ namespace SelmeNia {
         private void okButton_Click(object sender, EventArgs e) {
             // The status is filtered by its numeric enum value. Both date bounds are inclusive and
             // use only the date part of the pickers.
-            Constraint constraint = new Constraint(new Expression("DentistId", "=", (double)dentistList.GetSelectedValue<Dentist>().DentistId));
-            constraint.AddExpression(new Expression("Status", "=", (double)(int)statusList.GetSelectedValue<AppointmentStatus>()));
+            Constraint constraint = new Constraint(new Expression("DentistId", "=", dentistList.GetSelectedValue<Dentist>().DentistId));
+            constraint.AddExpression(new Expression("Status", "=", (int)statusList.GetSelectedValue<AppointmentStatus>()));
             constraint.AddExpression(new Expression("AssignmentDate", ">=", fromDatePicker.Value.Date));
             constraint.AddExpression(new Expression("AssignmentDate", "<=", toDatePicker.Value.Date));
             List<Assignment> appointments = ServiceFactory.Instance.SystemService.Find<Assignment>(constraint);

@@ -1535,7 +1535,7 @@ namespace SelmeNia
             }
             else
             {
-                Common.Constraint constraint = new Common.Constraint(new Expression("LetterThreeId", "=", (double)LetterThree.LetterThreeId));
+                Common.Constraint constraint = new Common.Constraint(new Expression("LetterThreeId", "=", LetterThree.LetterThreeId));
                 ServiceFactory.Instance.SystemService.Update(LetterThree, constraint);
             }
 

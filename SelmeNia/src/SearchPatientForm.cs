@@ -560,34 +560,34 @@ namespace SelmeNia
                 if (patient.Assignments.Count > 0)
                 {
                     Assignment assignment = patient.Assignments[0] as Assignment;
-                    service.Delete(assignment, new Constraint(new Expression("PatientId", "=", (double)patient.PatientId)));
+                    service.Delete(assignment, new Constraint(new Expression("PatientId", "=", patient.PatientId)));
                 }
                 if (patient.Documents.Count > 0)
                 {
                     PatientDocument document = patient.Documents[0] as PatientDocument;
-                    service.Delete(document, new Constraint(new Expression("PatientId", "=", (double)patient.PatientId)));
+                    service.Delete(document, new Constraint(new Expression("PatientId", "=", patient.PatientId)));
                 }
                 if (patient.Pictures.Count > 0)
                 {
                     PatientPicture picture = patient.Pictures[0] as PatientPicture;
-                    service.Delete(picture, new Constraint(new Expression("PatientId", "=", (double)patient.PatientId)));
+                    service.Delete(picture, new Constraint(new Expression("PatientId", "=", patient.PatientId)));
                 }
                 if (patient.Radiographs.Count > 0)
                 {
                     PatientRadiograph radiograph = patient.Radiographs[0] as PatientRadiograph;
-                    service.Delete(radiograph, new Constraint(new Expression("PatientId", "=", (double)patient.PatientId)));
+                    service.Delete(radiograph, new Constraint(new Expression("PatientId", "=", patient.PatientId)));
                 }
                 {
                     // Tooth status rows are deleted even when none are loaded, so a new instance
                     // stands in for the type.
                     ToothStatus toothStatus = new ToothStatus();
-                    service.Delete(toothStatus, new Constraint(new Expression("PatientId", "=", (double)patient.PatientId)));
+                    service.Delete(toothStatus, new Constraint(new Expression("PatientId", "=", patient.PatientId)));
                 }
 
                 // The patient's files on disk are removed before the patient row.
                 PatientDocumentsUtility.DeletePatientDirectory(patient.PatientId);
 
-                service.Delete(patient, new Constraint(new Expression("PatientId", "=", (double)patient.PatientId)));
+                service.Delete(patient, new Constraint(new Expression("PatientId", "=", patient.PatientId)));
                 // The row is removed by its position in the list, after the database delete.
                 resultList.Items.RemoveAt(resultList.SelectedItems[0].Index);
             }
