@@ -708,12 +708,7 @@ namespace SelmeNia
                 }
                 UpdatePrice();
                 UpdateStatus();
-                // Duration is applied unless the setting is exactly "False". A missing setting
-                // therefore applies it.
-                if (SystemService.ApplicationConfiguration.SystemSettings["applyDurationToAppointment"] != "False")
-                {
-                    UpdateDuration();
-                }
+                UpdateDuration();
                 UpdateAmbSheetButton();
                 UpdatePatientFieldForeColor();
                 UpdateManipulationsListBackColor();
@@ -863,6 +858,12 @@ namespace SelmeNia
 
         private void UpdateDuration()
         {
+            // Duration is applied unless the setting is exactly "False". A missing setting
+            // therefore applies it.
+            if (SystemService.ApplicationConfiguration.SystemSettings["applyDurationToAppointment"] == "False")
+            {
+                return;
+            }
             int totalDuration = 0;
             assignment.Manipulations.Execute(m => { if (m.Manipulation != null) totalDuration += m.Manipulation.Duration; });
             // Rounds the summed durations up to the next multiple of 5 so the total can equal a
@@ -1048,10 +1049,7 @@ namespace SelmeNia
                 // Rebuilt from the assignment because an edit may change any column of any row.
                 FillManipulationsList();
                 UpdatePrice();
-                if (SystemService.ApplicationConfiguration.SystemSettings["applyDurationToAppointment"] != "False")
-                {
-                    UpdateDuration();
-                }
+                UpdateDuration();
                 UpdateAmbSheetButton();
                 UpdatePatientFieldForeColor();
                 UpdateManipulationsListBackColor();
@@ -1090,10 +1088,7 @@ namespace SelmeNia
                 FillManipulationsList();
             }
             UpdatePrice();
-            if (SystemService.ApplicationConfiguration.SystemSettings["applyDurationToAppointment"] != "False")
-            {
-                UpdateDuration();
-            }
+            UpdateDuration();
             SetManipulationButtonsState();
             UpdateAmbSheetButton();
             UpdatePatientFieldForeColor();
