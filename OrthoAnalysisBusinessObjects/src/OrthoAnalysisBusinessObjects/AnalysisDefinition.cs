@@ -335,11 +335,10 @@ namespace OrthoAnalysisBusinessObjects
 			PointDefinition pointDefinition = new PointDefinition();
 			pointDefinition.Name = name;
 			pointDefinition.Description = description;
-			// NextRankNumber is read before EnsurePointDefinitions runs, so when the points have
-			// not been loaded yet it returns 0 instead of following the stored ranks.
-			pointDefinition.Rank = NextRankNumber;
 
+			// The points are loaded first, so the rank follows the stored ranks.
 			EnsurePointDefinitions();
+			pointDefinition.Rank = NextRankNumber;
 			pointDefinitions.Add(pointDefinition);
 		}
 
