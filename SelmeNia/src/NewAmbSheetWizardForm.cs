@@ -655,11 +655,12 @@ namespace SelmeNia
                 patientText.BackColor = System.Drawing.Color.Red;
                 toolTip.IsBalloon = true;
 
+                // AutomaticDelay sets the other delays too, so it comes before InitialDelay.
+                 toolTip.AutomaticDelay = 100000;
                 // You can set durations for how long it takes to appear with the InitialDelay property. 
                  toolTip.InitialDelay = 1;
                  toolTip.ShowAlways = true;
                  toolTip.UseAnimation = true;
-                 toolTip.AutomaticDelay = 100000;
 
 
                 var tipMessage = "ВНИМАНИЕ!!! За този пациент няма въведена цялата необходима информация за работа по НЗОК.\r\n Моля проверете дали са въведени трите имена, ЕГН, № на ЗОК и Град (с.)" +
