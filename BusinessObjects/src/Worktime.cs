@@ -281,7 +281,7 @@ namespace BusinessObjects
         private void CheckLoadedItemsAreCorrect(List<WorktimeItem> dbItemsList)
         {
             // Missing days are filled with defaults so every day from ItemCounterStart to
-            // ItemCounterEnd has an item; added items go to the end of the list.
+            // ItemCounterEnd has an item; added items take their day's place in the list.
             for (int i = ItemCounterStart; i <= ItemCounterEnd; i++)
             {
                 WorktimeItem dbItem = dbItemsList.Where(worktimeItem => worktimeItem.DBDay == i).FirstOrDefault();
@@ -289,7 +289,7 @@ namespace BusinessObjects
                 {
                     dbItem = CreateDefaultItem();
                     dbItem.DBDay = i;
-                    dbItemsList.Add(dbItem);
+                    dbItemsList.Insert(i - ItemCounterStart, dbItem);
                 }
             }
         }
