@@ -647,11 +647,7 @@ namespace SelmeNia {
 
 		private void dateOfBirthPicker_ValueChanged(object sender, System.EventArgs e) {
 			if ( this.dontChange == false ) {
-				TimeSpan ts = DateTime.Today - this.dateOfBirthPicker.Value;
-				// Whole days divided by 365 ignore leap days, so the age can step up a few days
-				// early. For example, 14600 days gives 40, about ten days before the 40th
-				// birthday.
-				this.patient.Age = ts.Days / 365;
+				this.patient.Age = AgeCalculator.CalculateAge( this.dateOfBirthPicker.Value );
 				this.ageText.Text = this.patient.Age.ToString();
 				this.patient.DateOfBirth = this.dateOfBirthPicker.Value;
 			}
@@ -664,8 +660,8 @@ namespace SelmeNia {
 				// from recomputing the age from the picker and overwriting the number just typed.
 				this.dontChange = true;
 				// Today minus that many years. For example, age 30 gives today's day and month, 30
-				// years back.
-				this.patient.DateOfBirth = DateTime.Today.AddYears( -age );
+				// years back. An age that the date of birth already gives keeps that date.
+				if ( age != AgeCalculator.CalculateAge( this.patient.DateOfBirth ) ) this.patient.DateOfBirth = DateTime.Today.AddYears( -age );
 				this.dateOfBirthPicker.Value = this.patient.DateOfBirth;
 				this.dateOfBirthPicker.Refresh();
 				this.dontChange = false;
@@ -697,8 +693,7 @@ namespace SelmeNia {
             {
                 this.ageText.Text = egnObject.Age.ToString();
                 // dontChange is false here, so this raises dateOfBirthPicker_ValueChanged. That
-                // stores the date on the patient and replaces the age text with the days/365
-                // value.
+                // stores the date on the patient and sets the age text from that date again.
                 this.dateOfBirthPicker.Value = egnObject.DateOfBirth;
             }
 
