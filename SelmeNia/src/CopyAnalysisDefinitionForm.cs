@@ -248,6 +248,15 @@ namespace SelmeNia
                 MessageBox.Show("За да копирате ъгли или отношения трябва да маркирате и равнините", "BrileVan", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 return;
             }
+            // The points are always replaced, so planes, angles and relations that stay would point
+            // at replaced points or planes.
+            if ((definition.PlaneDefinitions.Count > 0 && !planesCheck.Checked) ||
+                (definition.AngleDefinitions.Count > 0 && !anglesCheck.Checked) ||
+                (definition.RelationDefinitions.Count > 0 && !relationsCheck.Checked))
+            {
+                MessageBox.Show("Дефиницията вече има равнини, ъгли или отношения. Маркирайте и тях, за да бъдат заменени заедно с точките", "BrileVan", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                return;
+            }
             // Points fill pointMapper, which planes read, and planes fill planeMapper, which
             // angles and relations read. That sets the order of the steps below. Both maps are
             // rebuilt on each run so that ids from an earlier source are not reused.
