@@ -340,7 +340,7 @@ namespace BusinessObjects
                 }
                 else
                 {
-                    builder.Append(string.Format("{0} ", m.Manipulation.ToString()));
+                    builder.Append(string.Format("{0} ", m.GetManipulationName()));
                 }
             });
             return builder.ToString();
