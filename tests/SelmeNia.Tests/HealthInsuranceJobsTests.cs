@@ -295,6 +295,13 @@ namespace SelmeNia.Tests
             Invoke(wizard, "egnQuickSearchText_Validated");
 
             Assert.Equal("Мария Георгиева Илиева, 8001011234", Private<TextBox>(wizard, "patientText").Lines[0]);
+
+            // A patient without the details for health-insurance work gets a warning that shows at once.
+            ServiceFactory.Instance.SystemService.Add(new Patient { FirstName = "Петя", LastName = "Илиева", EGN = "8503031234" });
+            egn.Text = "8503031234";
+            egn.Modified = true;
+            Invoke(wizard, "egnQuickSearchText_Validated");
+            Assert.Equal(1, Private<ToolTip>(wizard, "toolTip").InitialDelay);
         }
 
         [Fact]
@@ -330,10 +337,15 @@ namespace SelmeNia.Tests
             // "Пациенти" -> "Добавяне..." of MainForm; an even ninth digit is a man's.
             var patient = new Patient();
             var add = Shown(new AddPatientForm(patient));
+            // A birth date picked three days before its 40th anniversary is 39 years.
+            Private<DateTimePicker>(add, "dateOfBirthPicker").Value = DateTime.Today.AddYears(-40).AddDays(3);
+            Assert.Equal(39, patient.Age);
             Private<TextBox>(add, "firstNameText").Text = "Георги";
             Private<TextBox>(add, "lastNameText").Text = "Георгиев";
             Private<TextBox>(add, "civilIdText").Text = "8001011224";
             add.ValidateChildren();
+            // Clicking into the read-only age box and out again keeps the exact date.
+            Invoke(add, "ageText_Leave");
             Private<Button>(add, "okButton").PerformClick();
 
             Assert.Equal(DialogResult.OK, add.DialogResult);

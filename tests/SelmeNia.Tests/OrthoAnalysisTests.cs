@@ -130,6 +130,11 @@ namespace SelmeNia.Tests
             var angle = Assert.Single(stored.AngleDefinitions);
             Assert.Equal("ABC:AB-BC:90", angle.Name + ":" + angle.PlaneDefinition1.Name + "-" + angle.PlaneDefinition2.Name + ":" + angle.MaximumNorm);
             Assert.Equal(new[] { "R2", "R1" }, stored.RelationDefinitions.Select(r => r.Name));
+
+            // A point added to the stored definition before its points are loaded follows their ranks.
+            var reloaded = ServiceFactory.Instance.SystemService.Find<AnalysisDefinition>().Single();
+            reloaded.AddPointDefinition("D", string.Empty);
+            Assert.Equal(new[] { 0, 1, 2, 3 }, reloaded.PointDefinitions.Select(p => p.Rank));
         }
 
         [Fact]
@@ -172,6 +177,13 @@ namespace SelmeNia.Tests
                     Private<Button>(f, "okButton").PerformClick();
                 });
                 Assert.Equal("За да копирате ъгли или отношения трябва да маркирате и равнините", refusal);
+                // Copied again without the planes, the copied planes and angle would keep replaced points.
+                Answer<CopyAnalysisDefinitionForm>(() => Private<Button>(editor, "copyFromButton").PerformClick(), f =>
+                {
+                    refusal = OpenForms.ReadMessageBox(Private<Button>(f, "okButton").PerformClick);
+                    Private<Button>(f, "cancelButton").PerformClick();
+                });
+                Assert.Equal("Дефиницията вече има равнини, ъгли или отношения. Маркирайте и тях, за да бъдат заменени заедно с точките", refusal);
                 Private<Button>(editor, "saveButton").PerformClick();
             }
 

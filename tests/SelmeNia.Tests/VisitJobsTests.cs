@@ -282,6 +282,12 @@ namespace SelmeNia.Tests
             schedule.SelectedDate = new DateTime(2026, 12, 16);
             schedule.AdjustDates();
             Assert.Equal(9, dayView.WorkingHourStart);
+
+            // Stored without its odd-day row, the worktime still gives the even dates their own hours.
+            dentist.Worktime.Items.Single(i => i.DBDay == WorktimeItem.EVEN_DAYS).StartHour = 11;
+            dentist.Worktime.Save(ServiceFactory.Instance.SystemService);
+            ServiceFactory.Instance.SystemService.Delete(new WorktimeItem(), new Constraint(new Expression("DBDay", "=", WorktimeItem.ODD_DAYS)));
+            Assert.Equal(11, ServiceFactory.Instance.SystemService.Find<Worktime>().Single()[new DateTime(2026, 12, 16)].StartHour);
         }
 
         [Fact]
